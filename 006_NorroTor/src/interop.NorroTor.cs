@@ -1,0 +1,296 @@
+namespace NorroTor
+{
+  using System.Runtime.InteropServices;
+
+  /// <summary>
+  /// Receives the control's outgoing events and forwards each to one stored delegate. The class
+  /// implements the event interface directly, with no class interface generated, so callers reach
+  /// it only through that interface.
+  /// </summary>
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public sealed class _DDalleTiaEvents_SinkHelper : _DDalleTiaEvents
+  {
+    /// <summary>
+    /// Connection cookie for this sink. It is zero until a connection sets it, so a zero value
+    /// means no cookie has been assigned.
+    /// </summary>
+    public int m_dwCookie;
+    /// <summary>
+    /// Each field below holds at most one delegate for one event. A null field means nobody has
+    /// subscribed, and the matching method then does nothing.
+    /// </summary>
+    public _DDalleTiaEvents_CompileConvergenceEventHandler m_CompileConvergenceDelegate;
+    public _DDalleTiaEvents_SelectionChangedEventHandler m_SelectionChangedDelegate;
+    public _DDalleTiaEvents_StepSelectedEventHandler m_StepSelectedDelegate;
+    public _DDalleTiaEvents_TransitionSelectedEventHandler m_TransitionSelectedDelegate;
+    public _DDalleTiaEvents_ActionSelectedEventHandler m_ActionSelectedDelegate;
+    public _DDalleTiaEvents_JumpSelectedEventHandler m_JumpSelectedDelegate;
+    public _DDalleTiaEvents_RButtonUpEventHandler m_RButtonUpDelegate;
+    public _DDalleTiaEvents_CompileBeforeStepEventHandler m_CompileBeforeStepDelegate;
+    public _DDalleTiaEvents_CompileStepEventHandler m_CompileStepDelegate;
+    public _DDalleTiaEvents_CompileTransitionEventHandler m_CompileTransitionDelegate;
+    public _DDalleTiaEvents_CompileJumpEventHandler m_CompileJumpDelegate;
+    public _DDalleTiaEvents_CompileStartDivergenceEventHandler m_CompileStartDivergenceDelegate;
+    public _DDalleTiaEvents_CompileEndDivergenceEventHandler m_CompileEndDivergenceDelegate;
+    public _DDalleTiaEvents_CompileStartBranchEventHandler m_CompileStartBranchDelegate;
+    public _DDalleTiaEvents_CompileEndBranchEventHandler m_CompileEndBranchDelegate;
+    public _DDalleTiaEvents_CompileNextBranchEventHandler m_CompileNextBranchDelegate;
+    public _DDalleTiaEvents_CompileActionEventHandler m_CompileActionDelegate;
+    public _DDalleTiaEvents_CompileBeforeItemEventHandler m_CompileBeforeItemDelegate;
+    public _DDalleTiaEvents_CompileFollowedByItemEventHandler m_CompileFollowedByItemDelegate;
+    public _DDalleTiaEvents_DiagramActionDataEventHandler m_DiagramActionDataDelegate;
+    public _DDalleTiaEvents_CopyStartedEventHandler m_CopyStartedDelegate;
+    public _DDalleTiaEvents_CopyDataEventHandler m_CopyDataDelegate;
+    public _DDalleTiaEvents_PasteStartedEventHandler m_PasteStartedDelegate;
+    public _DDalleTiaEvents_PasteCompleteEventHandler m_PasteCompleteDelegate;
+    public _DDalleTiaEvents_DataModifiedEventHandler m_DataModifiedDelegate;
+    public _DDalleTiaEvents_TabPressedEventHandler m_TabPressedDelegate;
+    public _DDalleTiaEvents_DiagramDataReferenceEventHandler m_DiagramDataReferenceDelegate;
+    public _DDalleTiaEvents_LMouseDoubleClickEventHandler m_LMouseDoubleClickDelegate;
+    public _DDalleTiaEvents_ViewableRegionEventHandler m_ViewableRegionDelegate;
+
+    public void CompileConvergence(int id, int order)
+    {
+      // Every event method has the same guard. If no handler is stored, the method returns without
+      // doing anything, so raising an event with no subscriber is never an error.
+      if (this.m_CompileConvergenceDelegate == null) return;
+      this.m_CompileConvergenceDelegate(id, order);
+    }
+
+    public void SelectionChanged()
+    {
+      if (this.m_SelectionChangedDelegate == null) return;
+      this.m_SelectionChangedDelegate();
+    }
+
+    public void StepSelected(string stepName, int stepCount)
+    {
+      if (this.m_StepSelectedDelegate == null) return;
+      this.m_StepSelectedDelegate(stepName, stepCount);
+    }
+
+    public void TransitionSelected(string transitionName)
+    {
+      if (this.m_TransitionSelectedDelegate == null) return;
+      this.m_TransitionSelectedDelegate(transitionName);
+    }
+
+    public void ActionSelected(string actionType, string actionName)
+    {
+      if (this.m_ActionSelectedDelegate == null) return;
+      this.m_ActionSelectedDelegate(actionType, actionName);
+    }
+
+    public void JumpSelected(int stepCount, string label)
+    {
+      if (this.m_JumpSelectedDelegate == null) return;
+      this.m_JumpSelectedDelegate(stepCount, label);
+    }
+
+    /// <summary>
+    /// The two screen coordinates are forwarded as given, with no conversion and no range check.
+    /// </summary>
+    public void RButtonUp(int ScreenX, int ScreenY)
+    {
+      if (this.m_RButtonUpDelegate == null) return;
+      this.m_RButtonUpDelegate(ScreenX, ScreenY);
+    }
+
+    public void CompileBeforeStep(string label, int labelCount, int diaOrder)
+    {
+      if (this.m_CompileBeforeStepDelegate == null) return;
+      this.m_CompileBeforeStepDelegate(label, labelCount, diaOrder);
+    }
+
+    public void CompileStep(string stepName, int stepCount, string actions)
+    {
+      if (this.m_CompileStepDelegate == null) return;
+      this.m_CompileStepDelegate(stepName, stepCount, actions);
+    }
+
+    public void CompileTransition(string name, string condition)
+    {
+      if (this.m_CompileTransitionDelegate == null) return;
+      this.m_CompileTransitionDelegate(name, condition);
+    }
+
+    /// <summary>
+    /// The destination number is passed straight through. Any meaning it has is up to the handler.
+    /// </summary>
+    public void CompileJump(int dest)
+    {
+      if (this.m_CompileJumpDelegate == null) return;
+      this.m_CompileJumpDelegate(dest);
+    }
+
+    /// <summary>
+    /// CompileStartDivergence, CompileEndDivergence and the branch methods each forward their call
+    /// on its own. This class does not check that start and end calls are paired or come in order.
+    /// </summary>
+    public void CompileStartDivergence()
+    {
+      if (this.m_CompileStartDivergenceDelegate == null) return;
+      this.m_CompileStartDivergenceDelegate();
+    }
+
+    public void CompileEndDivergence()
+    {
+      if (this.m_CompileEndDivergenceDelegate == null) return;
+      this.m_CompileEndDivergenceDelegate();
+    }
+
+    public void CompileStartBranch(string condition, string name)
+    {
+      if (this.m_CompileStartBranchDelegate == null) return;
+      this.m_CompileStartBranchDelegate(condition, name);
+    }
+
+    public void CompileEndBranch()
+    {
+      if (this.m_CompileEndBranchDelegate == null) return;
+      this.m_CompileEndBranchDelegate();
+    }
+
+    public void CompileNextBranch(string condition, string name)
+    {
+      if (this.m_CompileNextBranchDelegate == null) return;
+      this.m_CompileNextBranchDelegate(condition, name);
+    }
+
+    public void CompileAction(string type, string name, string function)
+    {
+      if (this.m_CompileActionDelegate == null) return;
+      this.m_CompileActionDelegate(type, name, function);
+    }
+
+    public void CompileBeforeItem(int diaID)
+    {
+      if (this.m_CompileBeforeItemDelegate == null) return;
+      this.m_CompileBeforeItemDelegate(diaID);
+    }
+
+    public void CompileFollowedByItem(int diaID)
+    {
+      if (this.m_CompileFollowedByItemDelegate == null) return;
+      this.m_CompileFollowedByItemDelegate(diaID);
+    }
+
+    /// <summary>
+    /// The function string is passed by reference. A handler may replace it, and the caller sees
+    /// the new value. With no handler, the value passed in comes back unchanged.
+    /// </summary>
+    public void DiagramActionData(string type, ref string function)
+    {
+      // With no delegate stored, function is left as it was passed in.
+      if (this.m_DiagramActionDataDelegate == null) return;
+      this.m_DiagramActionDataDelegate(type, ref function);
+    }
+
+    public void CopyStarted()
+    {
+      if (this.m_CopyStartedDelegate == null) return;
+      this.m_CopyStartedDelegate();
+    }
+
+    public void CopyData(string objectTags)
+    {
+      if (this.m_CopyDataDelegate == null) return;
+      this.m_CopyDataDelegate(objectTags);
+    }
+
+    public void PasteStarted()
+    {
+      if (this.m_PasteStartedDelegate == null) return;
+      this.m_PasteStartedDelegate();
+    }
+
+    public void PasteComplete()
+    {
+      if (this.m_PasteCompleteDelegate == null) return;
+      this.m_PasteCompleteDelegate();
+    }
+
+    public void DataModified()
+    {
+      if (this.m_DataModifiedDelegate == null) return;
+      this.m_DataModifiedDelegate();
+    }
+
+    /// <summary>
+    /// Handlers can change passOn, and the change reaches the caller through the ref argument. With
+    /// no handler, passOn keeps the value the caller supplied.
+    /// </summary>
+    public void TabPressed(ref bool passOn)
+    {
+      if (this.m_TabPressedDelegate == null) return;
+      this.m_TabPressedDelegate(ref passOn);
+    }
+
+    /// <summary>
+    /// Both flowObject and currentItem are ref arguments, so a handler can rewrite either one. With
+    /// no handler, both come back exactly as they went in.
+    /// </summary>
+    public void DiagramDataReference(string type, ref string flowObject, ref bool currentItem)
+    {
+      if (this.m_DiagramDataReferenceDelegate == null) return;
+      this.m_DiagramDataReferenceDelegate(type, ref flowObject, ref currentItem);
+    }
+
+    public void LMouseDoubleClick()
+    {
+      if (this.m_LMouseDoubleClickDelegate == null) return;
+      this.m_LMouseDoubleClickDelegate();
+    }
+
+    /// <summary>
+    /// The four region values go to the handler unchanged. This method does not check them, so a
+    /// zero or negative width or height still reaches the handler.
+    /// </summary>
+    public void ViewableRegion(int left, int top, int width, int height)
+    {
+      if (this.m_ViewableRegionDelegate == null) return;
+      this.m_ViewableRegionDelegate(left, top, width, height);
+    }
+
+    /// <summary>
+    /// The constructor is internal, so only code in this assembly can create a sink. It starts with
+    /// no cookie and no handlers.
+    /// </summary>
+    internal _DDalleTiaEvents_SinkHelper()
+    {
+      // The explicit nulls and zero match the default values of the fields, so a new sink ignores
+      // every event until a delegate is stored.
+      this.m_dwCookie = 0;
+      this.m_CompileConvergenceDelegate = (_DDalleTiaEvents_CompileConvergenceEventHandler) null;
+      this.m_SelectionChangedDelegate = (_DDalleTiaEvents_SelectionChangedEventHandler) null;
+      this.m_StepSelectedDelegate = (_DDalleTiaEvents_StepSelectedEventHandler) null;
+      this.m_TransitionSelectedDelegate = (_DDalleTiaEvents_TransitionSelectedEventHandler) null;
+      this.m_ActionSelectedDelegate = (_DDalleTiaEvents_ActionSelectedEventHandler) null;
+      this.m_JumpSelectedDelegate = (_DDalleTiaEvents_JumpSelectedEventHandler) null;
+      this.m_RButtonUpDelegate = (_DDalleTiaEvents_RButtonUpEventHandler) null;
+      this.m_CompileBeforeStepDelegate = (_DDalleTiaEvents_CompileBeforeStepEventHandler) null;
+      this.m_CompileStepDelegate = (_DDalleTiaEvents_CompileStepEventHandler) null;
+      this.m_CompileTransitionDelegate = (_DDalleTiaEvents_CompileTransitionEventHandler) null;
+      this.m_CompileJumpDelegate = (_DDalleTiaEvents_CompileJumpEventHandler) null;
+      this.m_CompileStartDivergenceDelegate = (_DDalleTiaEvents_CompileStartDivergenceEventHandler) null;
+      this.m_CompileEndDivergenceDelegate = (_DDalleTiaEvents_CompileEndDivergenceEventHandler) null;
+      this.m_CompileStartBranchDelegate = (_DDalleTiaEvents_CompileStartBranchEventHandler) null;
+      this.m_CompileEndBranchDelegate = (_DDalleTiaEvents_CompileEndBranchEventHandler) null;
+      this.m_CompileNextBranchDelegate = (_DDalleTiaEvents_CompileNextBranchEventHandler) null;
+      this.m_CompileActionDelegate = (_DDalleTiaEvents_CompileActionEventHandler) null;
+      this.m_CompileBeforeItemDelegate = (_DDalleTiaEvents_CompileBeforeItemEventHandler) null;
+      this.m_CompileFollowedByItemDelegate = (_DDalleTiaEvents_CompileFollowedByItemEventHandler) null;
+      this.m_DiagramActionDataDelegate = (_DDalleTiaEvents_DiagramActionDataEventHandler) null;
+      this.m_CopyStartedDelegate = (_DDalleTiaEvents_CopyStartedEventHandler) null;
+      this.m_CopyDataDelegate = (_DDalleTiaEvents_CopyDataEventHandler) null;
+      this.m_PasteStartedDelegate = (_DDalleTiaEvents_PasteStartedEventHandler) null;
+      this.m_PasteCompleteDelegate = (_DDalleTiaEvents_PasteCompleteEventHandler) null;
+      this.m_DataModifiedDelegate = (_DDalleTiaEvents_DataModifiedEventHandler) null;
+      this.m_TabPressedDelegate = (_DDalleTiaEvents_TabPressedEventHandler) null;
+      this.m_DiagramDataReferenceDelegate = (_DDalleTiaEvents_DiagramDataReferenceEventHandler) null;
+      this.m_LMouseDoubleClickDelegate = (_DDalleTiaEvents_LMouseDoubleClickEventHandler) null;
+      this.m_ViewableRegionDelegate = (_DDalleTiaEvents_ViewableRegionEventHandler) null;
+    }
+  }
+}
