@@ -6,7 +6,7 @@ using System.IO;
 namespace PelvaRio
 {
     /// <summary>
-    /// Lists the immediate subfolders of a location that hold at least one *.CPJ file. Nested
+    /// Lists the immediate subfolders of a location that hold at least one *.cpj file. Nested
     /// folders are not searched.
     /// </summary>
     public class ProjectFinder : IEnumerable
@@ -63,7 +63,7 @@ namespace PelvaRio
                 {
                     try
                     {
-                        if (Directory.GetFiles(d, "*.CPJ").Length > 0)
+                        if (Directory.GetFiles(d, "*.cpj").Length > 0)
                         {
                             mProjectDirs.Add(d);
                             DirCount++;

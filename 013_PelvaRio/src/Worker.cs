@@ -104,8 +104,8 @@ namespace PelvaRio
                     }
                 }
             }
-            // Skipped when the transfer was refused, so the final status keeps the error message.
-            if (DoneSoFar == TaskCount)
+            // Skipped when the folder change was refused, so the final status keeps the error message.
+            if (UpdatePermitted && DoneSoFar == TaskCount)
             {
                 UpdateStatus(100, Properties.Resources.COMPLETED);
             }
