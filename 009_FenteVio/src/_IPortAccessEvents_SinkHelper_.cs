@@ -62,7 +62,7 @@ namespace FenteVio {
 
         public void Dispose() {
             // Cleanup runs here, then suppression keeps the collector from running it again.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

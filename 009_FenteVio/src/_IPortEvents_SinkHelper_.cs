@@ -63,7 +63,7 @@ namespace FenteVio {
         public void Dispose() {
             // Runs the finalizer's cleanup now, so suppressing afterwards stops the collector
             // repeating it.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
