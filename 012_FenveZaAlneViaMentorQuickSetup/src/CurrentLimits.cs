@@ -2,8 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CTSoftQuickSetup;
-using CTSoftInterop;
+using AlneViaQuickSetup;
+using AlneViaInterop;
 using System.Diagnostics;
 
 namespace FenveZa.AlneVia.MentorQuickSetup
@@ -245,13 +245,13 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
         private void Read(int option, int menu_no, int param_no, ref double value)
         {
-            CTSoftInterop.ParameterData param = new CTSoftInterop.ParameterData(option, menu_no, param_no);
+            AlneViaInterop.ParameterData param = new AlneViaInterop.ParameterData(option, menu_no, param_no);
             try
             {
-                CTSoftInterop.ParamResult result = Drive.ReadParameter(ref param);
+                AlneViaInterop.ParamResult result = Drive.ReadParameter(ref param);
                 // The value is copied before the result check, but a failed read still throws.
                 value = param.Value;
-                if (result != CTSoftInterop.ParamResult.PR_SUCCESS)
+                if (result != AlneViaInterop.ParamResult.OK)
                 {
                     throw new LocalException(Properties.Resources.CommsError + " (" + result.ToString() + "), " + Properties.Resources.ReadFailure + menu_no.ToString() + Properties.Resources.Param + param_no.ToString(), result, System.Diagnostics.EventLogEntryType.Error);
                 }
@@ -287,14 +287,14 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
         private void Write(int option, int menu_no, int param_no, double value)
         {
-            CTSoftInterop.ParameterData param = new CTSoftInterop.ParameterData(option, menu_no, param_no);
+            AlneViaInterop.ParameterData param = new AlneViaInterop.ParameterData(option, menu_no, param_no);
             try
             {
                 param.Value = value;
 
-                CTSoftInterop.ParamResult result = Drive.WriteParameter(ref param);
+                AlneViaInterop.ParamResult result = Drive.WriteParameter(ref param);
 
-                if (result != CTSoftInterop.ParamResult.PR_SUCCESS)
+                if (result != AlneViaInterop.ParamResult.OK)
                 {
                     throw new LocalException(Properties.Resources.CommsError + " (" + result.ToString() + "), " + Properties.Resources.WriteFailure + menu_no.ToString() + Properties.Resources.Param + param_no.ToString(), result, System.Diagnostics.EventLogEntryType.Error);
                 }
@@ -360,8 +360,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
         private IQSManager mQSM;
         private IToolForm mToolForm;
-        private CTSoftInterop.ICTSoftApplication mApp;
-        private CTSoftInterop.ICTSoftDrive mDrive;
+        private AlneViaInterop.ICTSoftApplication mApp;
+        private AlneViaInterop.ICTSoftDrive mDrive;
 
         private int mPageNumber;
         private bool mActivePageValid;
@@ -385,7 +385,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 try
                 {
                     //find the max peak current for the drive model
-                    CTSoftInterop.DriveModelList driveModels = Drive.GetDriveModels();
+                    AlneViaInterop.DriveModelList driveModels = Drive.GetDriveModels();
                     bool drivefound = false;
                     foreach (DriveModel model in driveModels)
                     {

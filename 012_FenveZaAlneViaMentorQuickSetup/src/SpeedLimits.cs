@@ -4,8 +4,8 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Resources;
-using CTSoftInterop;
-using CTSoftQuickSetup;
+using AlneViaInterop;
+using AlneViaQuickSetup;
 using System.Windows.Forms;
 
 namespace FenveZa.AlneVia.MentorQuickSetup
@@ -58,7 +58,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
 		#region ICTSoftTool Members
 
-		void ICTSoftTool.Initialise(CTSoftInterop.ICTSoftApplication app, CTSoftInterop.ICTSoftDrive drive)
+		void ICTSoftTool.Initialise(AlneViaInterop.ICTSoftApplication app, AlneViaInterop.ICTSoftDrive drive)
 		{
 			this.mApp = app;
 			this.mDrive = drive;
@@ -68,7 +68,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 			textBoxMaxSpeed.Text = dval.ToString();
 		}
 
-		bool ICTSoftTool.SupportsDrive(CTSoftInterop.DriveTypes dt)
+		bool ICTSoftTool.SupportsDrive(AlneViaInterop.DriveTypes dt)
 		{
 			return true;
 		}
@@ -108,7 +108,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 			get { return (UserControl)this; }
 		}
 
-		CTSoftQuickSetup.IToolForm ICTSoftTool.ToolForm
+		AlneViaQuickSetup.IToolForm ICTSoftTool.ToolForm
 		{
             set
             {
@@ -250,7 +250,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 			}
 		}
 
-		private CTSoftInterop.ICTSoftDrive Drive
+		private AlneViaInterop.ICTSoftDrive Drive
 		{
 			get
 			{
@@ -443,11 +443,17 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 					double refval = 0.0;
 					bool refb = false;
 
+					Read(1, 10, ref refb);
+					checkBoxBipolar.Checked = refb;
+					
+					Read(1, 8, ref refb);
+					checkBoxNegative.Checked = refb;
+
 					Read(1, 7, ref refval);
 					pinfo = new ParameterInfo(1, 7);
 					Drive.GetParameterInfo(ref pinfo);
-					// Applies the current checkbox state first so the min spinner's range is set
-					// before its Value is assigned. An out-of-range Value throws, and the
+					// Applies the checkbox state read above first so the min spinner's range is
+					// set before its Value is assigned. An out-of-range Value throws, and the
 					// remaining reads are then skipped by the catch.
 					this.CheckedChanged();
 					numberUpDownMin.Value = (decimal)refval;
@@ -461,17 +467,6 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 					// on the next line.
 					numberUpDownMax.Maximum = (decimal)PARAMETERMAXOVERRIDE;
 					numberUpDownMax.Value = (decimal)refval;
-					
-					Read(1, 10, ref refb);
-					checkBoxBipolar.Checked = refb;
-					
-					Read(1, 8, ref refb);
-					checkBoxNegative.Checked = refb;
-
-					// Re-applied after the checkboxes are loaded. Narrowing the min spinner's
-					// range clamps its Value. For example, a minimum of -50 with bipolar only
-					// becomes 0, and Finalise later writes that 0.
-					this.CheckedChanged();
 				}
 				catch (Exception ex)
 				{
@@ -543,7 +538,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 if (MessageBox.Show(FenveZa.AlneVia.MentorQuickSetup.Properties.Resources.DoMigration,"Migration",
 					MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
-					if (mQSM.ShowTool("FenveZa.CTSoft.MentorQuickSetup.MigrationControl") == DialogResult.OK)
+					if (mQSM.ShowTool("FenveZa.AlneVia.MentorQuickSetup.MigrationControl") == DialogResult.OK)
 					{
 						mQSM.NextTool();
 					}

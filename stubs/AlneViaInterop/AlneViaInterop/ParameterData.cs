@@ -1,0 +1,21 @@
+// Stands in for the host application's API: one parameter value read from or written to a drive.
+namespace AlneViaInterop
+{
+    public class ParameterData
+    {
+        public ParameterData(int option, int menu, int parameter)
+        {
+            Option = option;
+            Menu = menu;
+            Parameter = parameter;
+        }
+
+        public int Option { get; }
+
+        public int Menu { get; }
+
+        public int Parameter { get; }
+
+        public double Value { get; set; }
+    }
+}
