@@ -8,7 +8,7 @@ namespace PelvaRio
     /// Runs the Worker on its own thread as soon as the page is shown, and shows its progress.
     /// Next is offered once the work is done.
     /// </summary>
-    public partial class FormAction : WizForm
+    public partial class FormAction : FormPage
     {
         private Worker mWorker;
 
@@ -46,16 +46,6 @@ namespace PelvaRio
                 StateData.JobDone = true;
                 btnNext.Enabled = true;
             }));
-        }
-
-        private void btnNext_Click(object sender, EventArgs e)
-        {
-            GoNext();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            Cancel();
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 using PelvaRio.Properties;
 
@@ -8,7 +7,7 @@ namespace PelvaRio
     /// <summary>
     /// Digitax projects were found: they can be moved into the project folder.
     /// </summary>
-    public partial class FormDigitax : WizForm
+    public partial class FormDigitax : FormPage
     {
         public FormDigitax()
         {
@@ -20,15 +19,10 @@ namespace PelvaRio
             lblText.Text = String.Format(Resources.TEXT_DIGITAX, StateData.C4DProjectsPath);
         }
 
-        private void btnNext_Click(object sender, EventArgs e)
+        protected override void OnNextClicked()
         {
             StateData.TransferC4DProjects = chkTransfer.Checked;
-            GoNext();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            Cancel();
+            base.OnNextClicked();
         }
     }
 }

@@ -2,24 +2,6 @@ namespace PelvaRio
 {
     partial class FormProjectMoveAdvised
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -28,41 +10,12 @@ namespace PelvaRio
         /// </summary>
         private void InitializeComponent()
         {
-            this.pnlHeader = new System.Windows.Forms.Panel();
-            this.lblTitle = new System.Windows.Forms.Label();
-            this.lblText = new System.Windows.Forms.Label();
             this.chkTransfer = new System.Windows.Forms.CheckBox();
-            this.btnNext = new System.Windows.Forms.Button();
-            this.btnCancel = new System.Windows.Forms.Button();
-            this.pnlHeader.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // pnlHeader
-            // 
-            this.pnlHeader.BackColor = System.Drawing.Color.White;
-            this.pnlHeader.Controls.Add(this.lblTitle);
-            this.pnlHeader.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlHeader.Location = new System.Drawing.Point(0, 0);
-            this.pnlHeader.Name = "pnlHeader";
-            this.pnlHeader.Size = new System.Drawing.Size(520, 56);
-            this.pnlHeader.TabIndex = 0;
             // 
             // lblTitle
             // 
-            this.lblTitle.AutoSize = true;
-            this.lblTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
-            this.lblTitle.Location = new System.Drawing.Point(16, 18);
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(200, 20);
-            this.lblTitle.TabIndex = 0;
             this.lblTitle.Text = "Move the project folder";
-            // 
-            // lblText
-            // 
-            this.lblText.Location = new System.Drawing.Point(16, 72);
-            this.lblText.Name = "lblText";
-            this.lblText.Size = new System.Drawing.Size(488, 160);
-            this.lblText.TabIndex = 1;
             // 
             // chkTransfer
             // 
@@ -76,45 +29,13 @@ namespace PelvaRio
             this.chkTransfer.Text = "Move the projects into the new project folder";
             this.chkTransfer.UseVisualStyleBackColor = true;
             // 
-            // btnNext
-            // 
-            this.btnNext.Location = new System.Drawing.Point(336, 292);
-            this.btnNext.Name = "btnNext";
-            this.btnNext.Size = new System.Drawing.Size(80, 24);
-            this.btnNext.TabIndex = 3;
-            this.btnNext.Text = "Next >";
-            this.btnNext.UseVisualStyleBackColor = true;
-            this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
-            // 
-            // btnCancel
-            // 
-            this.btnCancel.Location = new System.Drawing.Point(424, 292);
-            this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new System.Drawing.Size(80, 24);
-            this.btnCancel.TabIndex = 4;
-            this.btnCancel.Text = "Cancel";
-            this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
-            // 
             // FormProjectMoveAdvised
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(520, 330);
-            this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.btnNext);
             this.Controls.Add(this.chkTransfer);
-            this.Controls.Add(this.lblText);
-            this.Controls.Add(this.pnlHeader);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "FormProjectMoveAdvised";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Project Migrator";
             this.Load += new System.EventHandler(this.FormProjectMoveAdvised_Load);
-            this.pnlHeader.ResumeLayout(false);
-            this.pnlHeader.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -122,11 +43,6 @@ namespace PelvaRio
 
         #endregion
 
-        private System.Windows.Forms.Panel pnlHeader;
-        private System.Windows.Forms.Label lblTitle;
-        private System.Windows.Forms.Label lblText;
         private System.Windows.Forms.CheckBox chkTransfer;
-        private System.Windows.Forms.Button btnNext;
-        private System.Windows.Forms.Button btnCancel;
     }
 }

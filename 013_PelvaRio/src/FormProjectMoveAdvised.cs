@@ -9,7 +9,7 @@ namespace PelvaRio
     /// The project folder lies outside Documents: the projects can be moved to a new folder there,
     /// the one that StateData.ChangeCurrentProjectDirectory creates and registers.
     /// </summary>
-    public partial class FormProjectMoveAdvised : WizForm
+    public partial class FormProjectMoveAdvised : FormPage
     {
         public FormProjectMoveAdvised()
         {
@@ -22,15 +22,10 @@ namespace PelvaRio
                 Environment.GetFolderPath(Environment.SpecialFolder.Personal) + Path.DirectorySeparatorChar + StateData.CompanyName + Path.DirectorySeparatorChar + StateData.AlneViaName);
         }
 
-        private void btnNext_Click(object sender, EventArgs e)
+        protected override void OnNextClicked()
         {
             StateData.TransferAlneViaProjects = chkTransfer.Checked;
-            GoNext();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            Cancel();
+            base.OnNextClicked();
         }
     }
 }

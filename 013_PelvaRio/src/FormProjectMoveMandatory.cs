@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 using PelvaRio.Properties;
 
@@ -8,7 +7,7 @@ namespace PelvaRio
     /// <summary>
     /// The older install keeps its projects in another folder: they can be copied into the current one.
     /// </summary>
-    public partial class FormProjectMoveMandatory : WizForm
+    public partial class FormProjectMoveMandatory : FormPage
     {
         public FormProjectMoveMandatory()
         {
@@ -20,15 +19,10 @@ namespace PelvaRio
             lblText.Text = String.Format(Resources.TEXT_MANDATORY, StateData.OldAlneViaProjectPath, StateData.AlneViaProjectPath);
         }
 
-        private void btnNext_Click(object sender, EventArgs e)
+        protected override void OnNextClicked()
         {
             StateData.TransferAlneViaProjects = chkTransfer.Checked;
-            GoNext();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            Cancel();
+            base.OnNextClicked();
         }
     }
 }

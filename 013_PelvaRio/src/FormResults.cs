@@ -8,7 +8,7 @@ namespace PelvaRio
     /// <summary>
     /// The last page: lists the projects that were renamed on the way (old name -> new name).
     /// </summary>
-    public partial class FormResults : WizForm
+    public partial class FormResults : FormPage
     {
         public FormResults()
         {
@@ -23,11 +23,6 @@ namespace PelvaRio
                 lstRenamed.Items.Add(renamed.Key + " -> " + renamed.Value);
             }
             lblText.Text = StateData.RenamedProjects.Count > 0 ? Resources.RESULTS_RENAMED : Resources.RESULTS_NONE;
-        }
-
-        private void btnFinish_Click(object sender, EventArgs e)
-        {
-            GoNext();
         }
     }
 }
