@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using CTSoftInterop;
+using AlneViaInterop;
 using System.Collections.Generic;
 using System.Drawing;
 
@@ -355,8 +355,8 @@ namespace FenveZa.AlneVia.IOControl
                 term.Drive = mDrive;
 
                 //read the destination paramter for the current terminal
-                CTSoftInterop.ParameterData data_dest =
-                    new CTSoftInterop.ParameterData(menu, param);
+                AlneViaInterop.ParameterData data_dest =
+                    new AlneViaInterop.ParameterData(menu, param);
                 
                 // The terminal's own parameter holds its destination as menu.parameter. For 10.33,
                 // z = 1033, giving menu 10 and parameter 33. A value of 10.3 gives parameter 30.
@@ -376,8 +376,8 @@ namespace FenveZa.AlneVia.IOControl
                 term.mDestinationParam.Parameter = param_d;
 
                 //read the description of the Input terminal (Terminal 1)
-                CTSoftInterop.ParameterInfo pInfo_Term =
-                    new CTSoftInterop.ParameterInfo(data_dest.Menu, data_dest.Parameter);
+                AlneViaInterop.ParameterInfo pInfo_Term =
+                    new AlneViaInterop.ParameterInfo(data_dest.Menu, data_dest.Parameter);
                 mDrive.GetParameterInfo(ref pInfo_Term);
 
                 // This caption is the source for the name, terminal text and compare stripping
@@ -397,7 +397,7 @@ namespace FenveZa.AlneVia.IOControl
                 {
                     //read additional data about destination parameter
                     pInfo_Term =
-                        new CTSoftInterop.ParameterInfo(
+                        new AlneViaInterop.ParameterInfo(
                          term.mDestinationParam.Menu, term.mDestinationParam.Parameter);
                     mDrive.GetParameterInfo(ref pInfo_Term);
 
@@ -405,17 +405,17 @@ namespace FenveZa.AlneVia.IOControl
 
                     //read the value of Destination Paramter
                     int a;
-                    CTSoftInterop.ParamResult results;
+                    AlneViaInterop.ParamResult results;
 
                     // The destination value comes from the return value. It is stored only when
-                    // the result is rsOK, otherwise it keeps its default.
+                    // the result is OK, otherwise it keeps its default.
                     int RetVal = mDrive.ReadParameter(
                                         0,
                                         term.mDestinationParam.Menu,
                                         term.mDestinationParam.Parameter,
                                         out a, out results);
 
-                    if (results == CTSoftInterop.ParamResult.rsOK)
+                    if (results == AlneViaInterop.ParamResult.OK)
                         term.mDestinationParam.Value = (double)RetVal;
 
                     // Only a range of exactly 0 to 1 counts as a bit parameter, which
@@ -450,7 +450,7 @@ namespace FenveZa.AlneVia.IOControl
 
                     //read the value of the input/output switch
                     data_dest =
-                        new CTSoftInterop.ParameterData(term.mInOutParam.Menu,
+                        new AlneViaInterop.ParameterData(term.mInOutParam.Menu,
                                                         term.mInOutParam.Parameter);
 
                     mDrive.ReadParameter(ref data_dest);
@@ -474,7 +474,7 @@ namespace FenveZa.AlneVia.IOControl
 
                     //read the value of the mode parameter
                     data_dest =
-                        new CTSoftInterop.ParameterData(term.mIOModeParam.Menu,
+                        new AlneViaInterop.ParameterData(term.mIOModeParam.Menu,
                                                         term.mIOModeParam.Parameter);
 
                     mDrive.ReadParameter(ref data_dest);;                    
@@ -497,7 +497,7 @@ namespace FenveZa.AlneVia.IOControl
 
                     //read the value of the pre process parameter
                     data_dest =
-                        new CTSoftInterop.ParameterData(p11, m1);
+                        new AlneViaInterop.ParameterData(p11, m1);
 
                     // The pre-process value is read once here and then kept current by
                     // OnParameterChange.
@@ -520,7 +520,7 @@ namespace FenveZa.AlneVia.IOControl
 
                     //store the data in the terminal object
                     data_dest =
-                        new CTSoftInterop.ParameterData(p11,
+                        new AlneViaInterop.ParameterData(p11,
                                                         m1);
                     mDrive.ReadParameter(ref data_dest);
 
@@ -613,7 +613,7 @@ namespace FenveZa.AlneVia.IOControl
         /// <param name="App">Application interface</param>
         /// <param name="Drive">Active drive interface</param>
         /// <param name="Online">Value indicating if the drive is online</param>
-        public void Initialise(CTSoftInterop.ICTSoftApplication App, CTSoftInterop.ICTSoftDrive Drive, bool Online)
+        public void Initialise(AlneViaInterop.ICTSoftApplication App, AlneViaInterop.ICTSoftDrive Drive, bool Online)
         {
             // Store the objects for use in our view code.
             mDrive = Drive;
@@ -691,7 +691,7 @@ namespace FenveZa.AlneVia.IOControl
                                       int Menu,
                                       int Parameter,
                                       double Value,
-                                      CTSoftInterop.ParamStatus Status)
+                                      AlneViaInterop.ParamStatus Status)
         {
             //Check that the parameter being updated is one of the terminals
             //parameters
@@ -727,8 +727,8 @@ namespace FenveZa.AlneVia.IOControl
                     term.mDestinationParam.Value = 0;
 
                     //Get the information for the new destination parameter
-                    CTSoftInterop.ParameterData data_dest =
-                                       new CTSoftInterop.ParameterData(menu_d,
+                    AlneViaInterop.ParameterData data_dest =
+                                       new AlneViaInterop.ParameterData(menu_d,
                                                             param_d);
                 
                     // The value is reset to 0 first, so a failed read leaves 0 rather than the
@@ -738,12 +738,14 @@ namespace FenveZa.AlneVia.IOControl
                     //store the values
                     term.mDestinationParam.Value = data_dest.Value;
 
-                    CTSoftInterop.ParameterInfo pInfo_dest = 
-                                new CTSoftInterop.ParameterInfo(menu_d, param_d);
+                    AlneViaInterop.ParameterInfo pInfo_dest = 
+                                new AlneViaInterop.ParameterInfo(menu_d, param_d);
 
                     mDrive.GetParameterInfo(ref pInfo_dest);
 
-                    term.mDestinationParam.Description = pInfo_dest.Caption;
+                    // As at load, a destination with menu or parameter 0 is not used.
+                    term.mDestinationParam.Description = (menu_d != 0 && param_d != 0) ?
+                        pInfo_dest.Caption : Properties.Resources.Unconfigured;
 
                     // The bit/decimal choice is recomputed because the new destination may have a
                     // different range.

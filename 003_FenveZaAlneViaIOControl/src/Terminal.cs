@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using CTSoftInterop;
+using AlneViaInterop;
 
 namespace FenveZa.AlneVia.IOControl
 {
@@ -12,7 +12,7 @@ namespace FenveZa.AlneVia.IOControl
         /// <summary>
         /// Not set by the constructor, so it stays null until a caller assigns it.
         /// </summary>
-        public CTSoftInterop.ICTSoftDrive Drive;
+        public AlneViaInterop.ICTSoftDrive Drive;
         public TerminalType mType;
 
         /// <summary>

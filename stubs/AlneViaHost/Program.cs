@@ -1,5 +1,6 @@
-// Stands in for the host application: mono AlneViaHost.exe <ToolClassName> [DriveProperty=Value ...]
-// opens the tool on the stand-in Mentor MP drive of MentorMP.txt.
+// Stands in for the host application: mono AlneViaHost.exe <ToolClassName|ViewClassName> [DriveProperty=Value ...]
+// opens the tool (or, given a view's class name, the view) on the stand-in Mentor MP drive of
+// MentorMP.txt; "m.pp=value" lines on stdin change the drive's values.
 using System;
 using System.IO;
 using System.Windows.Forms;
@@ -13,7 +14,7 @@ namespace AlneViaHost
         {
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("usage: AlneViaHost.exe <ToolClassName> [DriveProperty=Value ...]");
+                Console.Error.WriteLine("usage: AlneViaHost.exe <ToolClassName|ViewClassName> [DriveProperty=Value ...]");
                 return 2;
             }
             string dir = AppDomain.CurrentDomain.BaseDirectory;
@@ -25,13 +26,15 @@ namespace AlneViaHost
             }
             Application.EnableVisualStyles();
             // The quick-setup part's data folder lies beside it.
-            QuickSetupManager qsm = new QuickSetupManager(new HostApplication(Path.Combine(dir, "data") + Path.DirectorySeparatorChar), drive);
-            ToolForm form = qsm.Open(args[0]);
+            HostApplication app = new HostApplication(Path.Combine(dir, "data") + Path.DirectorySeparatorChar);
+            QuickSetupManager qsm = new QuickSetupManager(app, drive);
+            Form form = (Form)qsm.Open(args[0]) ?? ViewForm.Open(args[0], app, drive);
             if (form == null)
             {
-                Console.Error.WriteLine("No tool " + args[0]);
+                Console.Error.WriteLine("No tool or view " + args[0]);
                 return 1;
             }
+            drive.ReadSignals(Console.In);
             Application.Run(form);
             return 0;
         }

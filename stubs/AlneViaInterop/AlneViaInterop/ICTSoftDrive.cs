@@ -28,6 +28,11 @@ namespace AlneViaInterop
 
         ParamResult ReadParameter(ref ParameterData data);
 
+        /// <summary>
+        /// Returns the value to whole units; decimalPlaces is how many the parameter keeps.
+        /// </summary>
+        int ReadParameter(int option, int menu, int param, out int decimalPlaces, out ParamResult result);
+
         ParamResult WriteParameter(ref ParameterData data);
 
         /// <summary>
@@ -36,6 +41,19 @@ namespace AlneViaInterop
         ParamResult WriteParameter(int option, int menu, int param, int value, int decimalPlaces);
 
         ParamResult GetParameterInfo(ref ParameterInfo info);
+
+        /// <summary>
+        /// The host's parameter loop reads the parameter and tells the view shown of each change
+        /// (ICTSoftParameterChangeNotifications).
+        /// </summary>
+        void AddParameterToLoop(int option, int menu, int param);
+
+        void DeleteParameterFromLoop(int option, int menu, int param);
+
+        /// <summary>
+        /// Opens the block diagram of a menu.
+        /// </summary>
+        void OpenBlockDiagram(int menu);
 
         DriveModelList GetDriveModels();
 

@@ -10,6 +10,11 @@ namespace AlneViaInterop
             Parameter = parameter;
         }
 
+        public ParameterData(int menu, int parameter)
+            : this(0, menu, parameter)
+        {
+        }
+
         public int Option { get; }
 
         public int Menu { get; }
