@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CTSoftInterop;
-using CTSoftQuickSetup;
+using AlneViaInterop;
+using AlneViaQuickSetup;
 using FenveZa.AlneVia.MentorQuickSetup.Properties;
 
 namespace FenveZa.AlneVia.MentorQuickSetup
@@ -129,7 +129,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 // The value is copied before the result is checked, so on a non-OK result the
                 // caller's variable already holds whatever came back.
                 value = pd.Value;
-                if (res != ParamResult.E_PR_OK)
+                if (res != ParamResult.OK)
                     throw new LocalException(
                         Resources.CommsError + " (" + res.ToString() + "), " +
                         Resources.ReadFailure + menu_no.ToString() + Resources.Param + param_no.ToString()
@@ -173,7 +173,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             {
                 pd.Value = value;
                 ParamResult res = Drive.WriteParameter(ref pd);
-                if (res != ParamResult.E_PR_OK)
+                if (res != ParamResult.OK)
                     throw new LocalException(
                         Resources.CommsError + " (" + res.ToString() + "), " +
                         Resources.WriteFailure + menu_no.ToString() + Resources.Param + param_no.ToString()
@@ -846,7 +846,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         R1DecRate = mRampsPage.JogDec;
                         break;
                     default:
-                        R1DecRate = mRampsPage.R1Acc;
+                        R1DecRate = mRampsPage.R1Dec;
                         break;
 
                 }

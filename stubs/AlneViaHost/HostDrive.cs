@@ -72,11 +72,15 @@ namespace AlneViaHost
         }
 
         /// <summary>
-        /// This drive has no indexer.
+        /// No indexer (null) unless the drive property IndexerEnabled is set (True or False).
         /// </summary>
         public IIndexerManager IndexerManager
         {
-            get { return null; }
+            get
+            {
+                string enabled = GetPropertyValue("IndexerEnabled");
+                return enabled == null ? null : new HostIndexer(bool.Parse(enabled));
+            }
         }
 
         public void GoOffline()
