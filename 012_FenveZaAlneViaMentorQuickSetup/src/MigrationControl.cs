@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using CTSoftQuickSetup;
-using CTSoftInterop;
+using AlneViaQuickSetup;
+using AlneViaInterop;
 using System.Xml;
 using System.IO;
 
@@ -216,7 +216,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         /// <summary>
         /// Returns true only when the working copy was read without an exception.
         /// </summary>
-        public bool ReadXML(Actions action)
+        public bool ReadXML(Migration_Welcome.Actions action)
         {
             string sourceName = mApp.GlobalAppDataPath +mDrive.Type.ToString() + "\\MIIData.xml";
             string destName = mDrive.Path + "MIIData.xml";
@@ -234,7 +234,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             // With Continue, the existing working copy is kept and read again. Otherwise it is
             // replaced by a fresh copy of the template. The read-only attribute is cleared first
             // because File.Copy with overwrite throws on a read-only target.
-            if ((fileExist) && (action != Actions.Continue)) 
+            if ((fileExist) && (action != Migration_Welcome.Actions.Continue)) 
             {
                 try
                 {

@@ -150,7 +150,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                                     {
 
                                         enmKnReturnCodes result = belsaRix.ReadParameter(node, param, ref Newval);
-                                        if (result == enmKnReturnCodes.KN_SUCCESS)
+                                        if (result == enmKnReturnCodes.KN_E_OK)
                                         {
 
                                             // The cast truncates toward zero, so 12.7 becomes 12
@@ -353,7 +353,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             BelsaRixClass tempcomms = new FenteVio.BelsaRixClass();
             belsaRix = new BelsaRixLibrary.BelsaRixControl();
             // On failure a message is shown, but setup goes on with mCommsPars as it stands.
-            if (tempcomms.GetParameters(ref mCommsPars) != enmKnReturnCodes.KN_SUCCESS)
+            if (tempcomms.GetParameters(ref mCommsPars) != enmKnReturnCodes.KN_E_OK)
             {
                 MessageBox.Show(Properties.Resources.CommsError);
             }
@@ -398,7 +398,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             }
 
             enmKnReturnCodes status = belsaRix.SetCommsParameters(mCommsPars);
-            if (status == enmKnReturnCodes.KN_SUCCESS)
+            if (status == enmKnReturnCodes.KN_E_OK)
             {
                 Connected = belsaRix.GoOnline(nodeAdd);
 
@@ -407,7 +407,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     // The first read proves the link, and its return code chooses which message is
                     // shown.
                     enmKnReturnCodes readResult = belsaRix.ReadParameter(11, 11, ref newval);
-                    if (readResult == enmKnReturnCodes.KN_SUCCESS)
+                    if (readResult == enmKnReturnCodes.KN_E_OK)
                     {
                         // The address is remembered only after the drive has answered.
                         mNodeAddress = nodeAdd;
@@ -415,7 +415,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         enmKnReturnCodes miresult = belsaRix.ReadParameter(15, 63, ref newval);
 
                         // Both reads must succeed. 16.63 is tried only if 15.63 succeeded.
-                        if ((miresult == enmKnReturnCodes.KN_SUCCESS) && (belsaRix.ReadParameter(16, 63, ref newval) == enmKnReturnCodes.KN_SUCCESS))
+                        if ((miresult == enmKnReturnCodes.KN_E_OK) && (belsaRix.ReadParameter(16, 63, ref newval) == enmKnReturnCodes.KN_E_OK))
                         {
                             CommsSetup = true;
                         }
@@ -425,13 +425,13 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                             CommsSetup = false;
                         }
                     }
-                    else if (readResult == enmKnReturnCodes.KN_COMMS_PLC_BAUD_COMBINATION_UNSUITABLE)
+                    else if (readResult == enmKnReturnCodes.KN_E_BaudRateError)
                     {
                         MessageBox.Show(Properties.Resources.BaudError, Properties.Resources.CommsError, MessageBoxButtons.OK);
                         CommsSetup = false;
 
                     }
-                    else if (readResult == enmKnReturnCodes.KN_COMMS_READ_REPLY_TIMEOUT)
+                    else if (readResult == enmKnReturnCodes.KN_E_TIMEOUT)
                     {
                         MessageBox.Show(Properties.Resources.Timeout, Properties.Resources.CommsError, MessageBoxButtons.OK);
                         CommsSetup = false;
