@@ -530,7 +530,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 {
                 Write(8, 22, 10.33);             //Dig1 Reset 
                 Write(8, 23, 6.30);              //Dig2 Run Forward
-                Write(8, 24, 6.34);              //Dig3 Preset bit 2
+                Write(8, 24, 6.32);              //Dig3 Run Reverse
                 Write(8, 25, 1.41);              //Dig4 Analog Control Type
                 Write(8, 26, 6.31);              //Dig5 Preset bit 1 
                 }

@@ -91,6 +91,7 @@ namespace AlneViaHost
                 return ParamResult.DoesNotExist;
             }
             data.Value = value;
+            data.Dpos = mParameters[Key(data.Menu, data.Parameter)].DecimalPlaces;
             return ParamResult.OK;
         }
 

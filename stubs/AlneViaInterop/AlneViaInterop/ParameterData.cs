@@ -17,5 +17,10 @@ namespace AlneViaInterop
         public int Parameter { get; }
 
         public double Value { get; set; }
+
+        /// <summary>
+        /// Decimal places of Value, as the drive reports them on a read.
+        /// </summary>
+        public int Dpos { get; set; }
     }
 }
