@@ -61,6 +61,7 @@ namespace Tests
         {
             mForm.PressNext();
             Find<CheckBox>("checkBoxDefault").Checked = false;
+            Find<CheckBox>("checkBoxAna2Used").Checked = true;
             Find<CheckBox>("checkBoxAna1Invert").Checked = true;
             Find<ComboBox>("comboBoxAna2Range").SelectedIndex = 2;
             Find<CheckBox>("checkBoxJogFwd").Checked = false;
@@ -82,6 +83,7 @@ namespace Tests
             mForm.PressNext();
             Find<ComboBox>("comboBoxCount").SelectedIndex = 2;
             Find<CheckBox>("checkBoxJogFwd").Checked = false;
+            Find<CheckBox>("checkBoxReverse").Checked = true;
             Find<NumericUpDown>("numericUpDownPreset2").Value = 600;
             Find<NumericUpDown>("numericUpDownPreset4").Value = -900;
             Find<RadioButton>("radioButtonAna2").Checked = true;
