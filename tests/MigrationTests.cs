@@ -134,6 +134,8 @@ namespace Tests
                 w.Write((short)0);
             }
             Open();
+            // Mono's file dialog hangs on a remembered folder that is gone: start it here.
+            ((FileDialog)Field(Tool.m_migration_welcome_page, "OFD_Browse")).InitialDirectory = mDir;
             Find<ComboBox>("cb_SourceSelect").SelectedIndex = 1;
         }
 
