@@ -255,25 +255,15 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
         private System.Windows.Forms.GroupBox groupBoxAna1;
         private System.Windows.Forms.CheckBox checkBoxAna1Used;
-        private System.Windows.Forms.ComboBox comboBoxAna1Range;
-        private System.Windows.Forms.CheckBox checkBoxAna1Invert;
         private System.Windows.Forms.GroupBox groupBoxAna2;
         private System.Windows.Forms.CheckBox checkBoxAna2Used;
-        private System.Windows.Forms.ComboBox comboBoxAna2Range;
-        private System.Windows.Forms.CheckBox checkBoxAna2Invert;
-        private System.Windows.Forms.CheckBox checkBoxScaling;
         private System.Windows.Forms.Label labelJog;
-        private System.Windows.Forms.NumericUpDown numericUpDownJog;
         private System.Windows.Forms.Label labelJogUnits;
         private System.Windows.Forms.GroupBox groupBoxDigital;
         private System.Windows.Forms.CheckBox checkBoxDefault;
         private System.Windows.Forms.Panel panelCustom;
         private System.Windows.Forms.Label labelControl;
         private System.Windows.Forms.ComboBox comboBoxControl;
-        private System.Windows.Forms.CheckBox checkBoxLatched;
-        private System.Windows.Forms.CheckBox checkBoxReset;
         private System.Windows.Forms.CheckBox checkBoxLocRem;
-        private System.Windows.Forms.CheckBox checkBoxJogFwd;
-        private System.Windows.Forms.CheckBox checkBoxJogRev;
     }
 }

@@ -445,23 +445,13 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         private System.Windows.Forms.GroupBox groupBoxDigital;
         private System.Windows.Forms.RadioButton radioButtonRunFwd;
         private System.Windows.Forms.RadioButton radioButtonRun;
-        private System.Windows.Forms.CheckBox checkBoxLatched;
         private System.Windows.Forms.CheckBox checkBoxReverse;
         private System.Windows.Forms.CheckBox checkBoxDirection;
-        private System.Windows.Forms.CheckBox checkBoxReset;
-        private System.Windows.Forms.CheckBox checkBoxJogFwd;
-        private System.Windows.Forms.CheckBox checkBoxJogRev;
         private System.Windows.Forms.Label labelJog;
-        private System.Windows.Forms.NumericUpDown numericUpDownJog;
         private System.Windows.Forms.Label labelTooManyIO;
         private System.Windows.Forms.GroupBox groupBoxAnalogue;
         private System.Windows.Forms.RadioButton radioButtonNoAnalogue;
         private System.Windows.Forms.RadioButton radioButtonAna1;
-        private System.Windows.Forms.ComboBox comboBoxAna1Range;
-        private System.Windows.Forms.CheckBox checkBoxAna1Invert;
         private System.Windows.Forms.RadioButton radioButtonAna2;
-        private System.Windows.Forms.ComboBox comboBoxAna2Range;
-        private System.Windows.Forms.CheckBox checkBoxAna2Invert;
-        private System.Windows.Forms.CheckBox checkBoxScaling;
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using AlneViaInterop;
 
 namespace FenveZa.AlneVia.MentorQuickSetup
 {
@@ -8,22 +7,14 @@ namespace FenveZa.AlneVia.MentorQuickSetup
     /// References wizard, preset flow page 3: 1, 2, 4 or 8 preset velocities selected by digital
     /// inputs, the run input, the functions of the inputs left over and an optional analogue input.
     /// </summary>
-    public partial class PresetVelocity : UserControl
+    public partial class PresetVelocity : ReferenceInputPage
     {
         #region Declarations
 
-        private ReferenceControl m_parent;
         private NumericUpDown[] m_presets;
         private double[] m_presetValues = new double[8];
-        private double m_jogValue;
-        private bool m_bipolar;
-        private int m_referenceSelector;
         private int m_presetSelector;
         private int m_digControlType;
-        private int m_ana1Dest;
-        private int m_ana2Type;
-        private int m_ana2Dest;
-        private int[] m_digDest = new int[5];
 
         #endregion
 
@@ -105,78 +96,11 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         }
 
         /// <summary>
-        /// Jog reference (1.05), kept within JogInfo's range.
-        /// </summary>
-        public double JogValue
-        {
-            get { return (double)numericUpDownJog.Value; }
-            set
-            {
-                m_jogValue = value;
-                ShowJog();
-            }
-        }
-
-        public ParameterInfo JogInfo
-        {
-            set
-            {
-                numericUpDownJog.DecimalPlaces = value.DecimalPlaces;
-                numericUpDownJog.Minimum = (decimal)value.MinValue;
-                numericUpDownJog.Maximum = (decimal)value.MaxValue;
-                ShowJog();
-            }
-        }
-
-        /// <summary>
-        /// Bipolar reference (1.10): only then can a 0 to +10 V input be scaled over both directions.
-        /// </summary>
-        public bool Bipolar
-        {
-            get { return m_bipolar; }
-            set
-            {
-                m_bipolar = value;
-                checkBoxScaling.Enabled = value;
-                checkBoxScaling.Checked &= value;
-            }
-        }
-
-        public bool Ana1Invert
-        {
-            get { return checkBoxAna1Invert.Checked; }
-            set { checkBoxAna1Invert.Checked = value; }
-        }
-
-        public bool Ana2Invert
-        {
-            get { return checkBoxAna2Invert.Checked; }
-            set { checkBoxAna2Invert.Checked = value; }
-        }
-
-        /// <summary>
-        /// Sequencer latching (6.40): the run input latches and terminal 25 becomes the stop input.
-        /// </summary>
-        public bool LatchedInp
-        {
-            get { return checkBoxLatched.Checked; }
-            set { checkBoxLatched.Checked = value; }
-        }
-
-        /// <summary>
-        /// Reference selector (1.14): 1 and 2 add analogue input 1 or 2 to the presets.
+        /// Reference selector (1.14), as RefSelect: 1 and 2 add analogue input 1 or 2 to the presets.
         /// </summary>
         public int ReferenceSelector
         {
-            set { m_referenceSelector = value; }
-        }
-
-        /// <summary>
-        /// The same reference selector (1.14), under the analogue page's name.
-        /// </summary>
-        public int RefSelect
-        {
-            set { m_referenceSelector = value; }
+            set { m_refSelect = value; }
         }
 
         /// <summary>
@@ -194,55 +118,6 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         public int DigControlType
         {
             set { m_digControlType = value; }
-        }
-
-        /// <summary>
-        /// Analogue input 1 destination (7.10) times 100: 136 is Pr 1.36.
-        /// </summary>
-        public int Ana1Dest
-        {
-            set { m_ana1Dest = value; }
-        }
-
-        /// <summary>
-        /// Analogue input 2 mode (7.11): 0 to 5 the current ranges, 6 voltage.
-        /// </summary>
-        public int Ana2Type
-        {
-            set { m_ana2Type = value; }
-        }
-
-        /// <summary>
-        /// Analogue input 2 destination (7.14) times 100: 137 is Pr 1.37.
-        /// </summary>
-        public int Ana2Dest
-        {
-            set { m_ana2Dest = value; }
-        }
-
-        public int Dig2Dest
-        {
-            set { m_digDest[0] = value; }
-        }
-
-        public int Dig3Dest
-        {
-            set { m_digDest[1] = value; }
-        }
-
-        public int Dig4Dest
-        {
-            set { m_digDest[2] = value; }
-        }
-
-        public int Dig5Dest
-        {
-            set { m_digDest[3] = value; }
-        }
-
-        public int Dig6Dest
-        {
-            set { m_digDest[4] = value; }
         }
 
         #endregion
@@ -277,48 +152,14 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             }
         }
 
-        public bool Ana1Used
+        public override bool Ana1Used
         {
             get { return AnalogsSelection == 1; }
         }
 
-        public bool Ana2Used
+        public override bool Ana2Used
         {
             get { return AnalogsSelection == 2; }
-        }
-
-        public bool Ana1Uni2BiScaling
-        {
-            get { return checkBoxScaling.Checked; }
-        }
-
-        /// <summary>
-        /// The analogue input 2 mode to write (7.11): the current ranges 0 to 5 in the order of
-        /// Analog2SelectedType, and 6 for both voltage ranges.
-        /// </summary>
-        public int Ana2Mode
-        {
-            get { return Math.Min(comboBoxAna2Range.SelectedIndex, 6); }
-        }
-
-        public Analog1SelectedType Ana1SelectedType
-        {
-            get
-            {
-                if (!Ana1Used)
-                {
-                    return Analog1SelectedType.NotUsed;
-                }
-                return comboBoxAna1Range.SelectedIndex == 1 ? Analog1SelectedType.MinusTenToPlusTenVolts : Analog1SelectedType.ZeroToPlusTenVolts;
-            }
-        }
-
-        /// <summary>
-        /// The range list follows Analog2SelectedType from its first member after NotUsed.
-        /// </summary>
-        public Analog2SelectedType Ana2SelectedType
-        {
-            get { return Ana2Used ? (Analog2SelectedType)(comboBoxAna2Range.SelectedIndex + 1) : Analog2SelectedType.NotUsed; }
         }
 
         /// <summary>
@@ -358,21 +199,6 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         public bool DirectionUsed
         {
             get { return radioButtonRun.Checked && checkBoxDirection.Checked; }
-        }
-
-        public bool ResetUsed
-        {
-            get { return checkBoxReset.Checked; }
-        }
-
-        public bool JogFwdUsed
-        {
-            get { return checkBoxJogFwd.Checked; }
-        }
-
-        public bool JogRevUsed
-        {
-            get { return checkBoxJogRev.Checked; }
         }
 
         /// <summary>
@@ -416,11 +242,10 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             checkBoxDirection.Checked = Array.IndexOf(m_digDest, 633) >= 0;
             checkBoxJogFwd.Checked = Array.IndexOf(m_digDest, 631) >= 0;
             checkBoxJogRev.Checked = Array.IndexOf(m_digDest, 637) >= 0;
-            radioButtonAna1.Checked = m_referenceSelector == 1 && m_ana1Dest == 136;
-            radioButtonAna2.Checked = m_referenceSelector == 2 && m_ana2Dest == 137;
+            radioButtonAna1.Checked = m_refSelect == 1 && m_ana1Dest == 136;
+            radioButtonAna2.Checked = m_refSelect == 2 && m_ana2Dest == 137;
             radioButtonNoAnalogue.Checked = AnalogsSelection == 0;
-            comboBoxAna1Range.SelectedIndex = m_bipolar ? 1 : 0;
-            comboBoxAna2Range.SelectedIndex = (m_ana2Type >= 0 && m_ana2Type < 6) ? m_ana2Type : (m_bipolar ? 7 : 6);
+            ShowRanges();
             UpdateControls();
             m_parent.ChangeNoOfPresetVelocities();
         }
@@ -435,11 +260,6 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         {
             NumericUpDown preset = m_presets[index];
             preset.Value = Math.Max(preset.Minimum, Math.Min(preset.Maximum, (decimal)m_presetValues[index]));
-        }
-
-        private void ShowJog()
-        {
-            numericUpDownJog.Value = Math.Max(numericUpDownJog.Minimum, Math.Min(numericUpDownJog.Maximum, (decimal)m_jogValue));
         }
 
         private void UpdateControls()
