@@ -19,6 +19,9 @@ namespace Tests
 
         public IOViewTests()
         {
+            // A value with decimals on a looped destination (T5/6), which the view reads at load as a whole number.
+            ParameterData reference = new ParameterData(1, 36) { Value = 12.5 };
+            mDrive.WriteParameter(ref reference);
             mForm = ViewForm.Open("CTIODisplayControl", new HostApplication(Path.GetTempPath()), mDrive);
             mForm.Show();
             Application.DoEvents();
@@ -51,6 +54,8 @@ namespace Tests
             Assert.Equal(0, ((AxLed)Item("axLed1", 0)).CtlState);
             Assert.Equal("Not Used", Item("labelOutDescription", 2).Text);
             Assert.False(Item("buttonLogicDiagram", 1).Visible);
+            mDrive.PollLoop((ICTSoftParameterChangeNotifications)mForm.View);
+            Assert.Equal("12.5", Item("labelValue", 3).Text);
             Signal(6, 30, 1);
             Signal(1, 36, 42.1);
             Assert.Equal(1, ((AxLed)Item("axLed1", 0)).CtlState);

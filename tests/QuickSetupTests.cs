@@ -98,6 +98,17 @@ namespace Tests
             Open("SpeedLimits");
             Assert.True(Find<RadioButton>("buttonBipolarNeg").Checked);
             Assert.Equal(-200, Find<NumericUpDown>("numberUpDownMin").Value);
+            // Bipolar only with a minimum left in 1.07: the minimum is clamped to 0, 1.06 still read.
+            foreach (ParameterData written in new[] { new ParameterData(0, 1, 10) { Value = 1 }, new ParameterData(0, 1, 8) { Value = 0 }, new ParameterData(0, 1, 7) { Value = 100 } })
+            {
+                ParameterData data = written;
+                mDrive.WriteParameter(ref data);
+            }
+            mForm.Dispose();
+            Open("SpeedLimits");
+            Assert.Equal(0, Find<NumericUpDown>("numberUpDownMin").Value);
+            mForm.PressOK();
+            Assert.Equal(new[] { 0.0, 1500.0 }, new[] { Value(1, 7), Value(1, 6) });
         }
 
         [Fact]

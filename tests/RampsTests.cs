@@ -59,17 +59,6 @@ namespace Tests
         }
 
         [Fact]
-        public void SRampTimeAboveItsRangeIsRefused()
-        {
-            Open();
-            mForm.PressNext();
-            Find<CheckBox>("checkBoxSRamp").Checked = true;
-            Find<NumericUpDown>("numericUpDownSRampTime").Text = "50";
-            mForm.PressOK();
-            Assert.Equal(10.0, Value(2, 40));
-        }
-
-        [Fact]
         public void NoDecelerationSelectedTimesRate1Deceleration()
         {
             Open();

@@ -811,7 +811,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 mSRampsPage.AccRate = R1AccRate;
 
                 mSRampsPage.DecRateSelected = mRampsPage.DecSelect;
-                // Same selector mapping as acceleration for 0 to 9.
+                // Same selector mapping as acceleration.
                 switch ((int)mRampsPage.DecSelect)
                 {
                     

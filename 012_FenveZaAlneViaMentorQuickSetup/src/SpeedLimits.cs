@@ -453,10 +453,10 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 					pinfo = new ParameterInfo(1, 7);
 					Drive.GetParameterInfo(ref pinfo);
 					// Applies the checkbox state read above first so the min spinner's range is
-					// set before its Value is assigned. An out-of-range Value throws, and the
-					// remaining reads are then skipped by the catch.
+					// set before its Value is assigned. A value outside that range is clamped:
+					// a minimum of -50 with bipolar only becomes 0, and Finalise later writes that 0.
 					this.CheckedChanged();
-					numberUpDownMin.Value = (decimal)refval;
+					numberUpDownMin.Value = Math.Min(Math.Max((decimal)refval, numberUpDownMin.Minimum), numberUpDownMin.Maximum);
 					
 					Read(1, 6, ref refval);
 					pinfo = new ParameterInfo(1, 6);

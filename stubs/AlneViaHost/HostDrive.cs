@@ -167,18 +167,11 @@ namespace AlneViaHost
         }
 
         /// <summary>
-        /// A parameter is in the loop once for each add not yet deleted; its value when first added
-        /// is the one the view has read.
+        /// A parameter is in the loop once for each add not yet deleted; the next pass reports its value.
         /// </summary>
         public void AddParameterToLoop(int option, int menu, int param)
         {
-            string key = Key(menu, param);
-            double value;
-            mLoop.Add(key);
-            if (!mReported.ContainsKey(key) && mValues.TryGetValue(key, out value))
-            {
-                mReported[key] = value;
-            }
+            mLoop.Add(Key(menu, param));
         }
 
         public void DeleteParameterFromLoop(int option, int menu, int param)
@@ -214,7 +207,7 @@ namespace AlneViaHost
 
         /// <summary>
         /// One pass of the host's parameter loop: applies the queued "m.pp=value" lines, tells the
-        /// view of each looped parameter whose value has changed, then of the pass's end.
+        /// view of each looped parameter not yet reported or whose value has changed, then of the pass's end.
         /// </summary>
         public void PollLoop(ICTSoftParameterChangeNotifications view)
         {
