@@ -20,7 +20,7 @@ namespace FenteVio {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
-        public extern virtual void ReceivedData([In] int UserId, [Out][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0, SizeConst = 0x400)] byte[] Data, out int Length);
+        public extern virtual void ReceivedData([In] int UserId, [Out][MarshalAs(UnmanagedType.LPArray, SizeConst = 0x400)] byte[] Data, out int Length);
         /// <summary>
         /// Length is passed separately from TxData, so the two must agree.
         /// </summary>

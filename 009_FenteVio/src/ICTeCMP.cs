@@ -20,13 +20,12 @@ namespace FenteVio {
         int RegisterUser([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("FenteVio.enmSIGNAL_METHOD")] enmSIGNAL_METHOD SignalMethod, [System.Runtime.InteropServices.InAttribute()] int hWinHandle, [System.Runtime.InteropServices.InAttribute()] int messageId);
         
         /// <summary>
-        /// The buffer is caller-allocated and copied back out; SizeParamIndex=0 points at UserId as
-        /// the size parameter and SizeConst adds 1024, so the marshaled length depends on the
-        /// UserId value, not only on the 1024 constant. Length reports how many bytes are valid.
+        /// The buffer is caller-allocated and copied back out; SizeConst fixes it at 1024 bytes.
+        /// Length reports how many bytes are valid.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        void ReceivedData([System.Runtime.InteropServices.InAttribute()] int UserId, [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex=0, SizeConst=1024)] byte[] Data, out int Length);
+        void ReceivedData([System.Runtime.InteropServices.InAttribute()] int UserId, [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeConst=1024)] byte[] Data, out int Length);
         
         /// <summary>
         /// TxData is passed as a general System.Array, marshaled as a SAFEARRAY, while Length is

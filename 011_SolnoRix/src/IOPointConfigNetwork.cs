@@ -13,7 +13,7 @@ namespace SolnoRix
       }
       /// <summary>
       /// Only attributes the base class leaves unhandled are read here; "logic" and "logicshared"
-      /// still report false, so the caller sees them as not consumed.
+      /// report true, so the caller sees them as consumed.
       /// </summary>
       protected override bool ParseAttr(XmlAttribute attr)
       {
@@ -23,13 +23,14 @@ namespace SolnoRix
             if (attr.Name == "logic")
             {
                this.Logic = Parameter.Parse(attr.Value);
-               return rv;
+               return true;
             }
 
             if (attr.Name == "logicshared")
             {
                // A value other than true or false makes bool.Parse throw.
                this.LogicSettingShared = bool.Parse(attr.Value);
+               return true;
             }
          }
          return rv;
