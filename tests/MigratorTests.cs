@@ -94,6 +94,18 @@ namespace Tests
         }
 
         [Fact]
+        public void ProjectFinder_CountAfterHasProjects_ListsEachFolderOnce()
+        {
+            Project("old", "Alpha");
+            Project("old", "Beta");
+            ProjectFinder finder = new ProjectFinder(Path.Combine(mRoot, "old"));
+
+            Assert.True(finder.HasProjects);
+            Assert.Equal(2, finder.Count);
+            Assert.Equal(2, finder.Cast<string>().Distinct().Count());
+        }
+
+        [Fact]
         public void Mandatory_CopiesOldProjectsIntoNewFolder()
         {
             Project("old", "Alpha");

@@ -26,10 +26,11 @@ namespace PelvaRio
         {
             get
             {
-                // Both properties scan lazily. Count does a full scan, and only a full scan sets
-                // mScanned.
+                // Both properties scan lazily. Count does a full scan, from an empty list, and only
+                // a full scan sets mScanned.
                 if (!mScanned)
                 {
+                    mProjectDirs.Clear();
                     ScanDir(mProjectLocation, false);
                 }
                 return mProjectDirs.Count;
@@ -43,8 +44,7 @@ namespace PelvaRio
                 if (!mScanned)
                 {
                     // A quick scan stops at the first project and leaves mScanned false. A later
-                    // Count then scans again from the start, and the first folder is added a
-                    // second time.
+                    // Count then scans again from the start.
                     ScanDir(mProjectLocation, true);
                 }
                 return mProjectDirs.Count > 0;

@@ -165,7 +165,7 @@ namespace PelvaRio
                 }
 
                 // Update the project name in cpj file if we have renamed this project
-                if (mWasRenamed)
+                if (Result && mWasRenamed)
                 {
                     UpdateProjectName(DstPathname, SourceProjectName, mNewProjectName);
                 }

@@ -116,13 +116,13 @@ namespace PelvaRio
                 // Record that we've done our job to the registry
                 string key = "Software\\" + CompanyName + "\\" + AlneViaName + "\\ProjectMigrator";
                 Microsoft.Win32.RegistryKey hklm = Microsoft.Win32.Registry.CurrentUser;
-                // CreateSubKey can return null. Close is still called on that value afterwards.
+                // CreateSubKey can return null; then nothing is recorded.
                 hklm = hklm.CreateSubKey(key);
                 if (hklm != null)
                 {
                     hklm.SetValue("Completed", (int)1, Microsoft.Win32.RegistryValueKind.DWord);
+                    hklm.Close();
                 }
-                hklm.Close();
 
                 
                 // Inform the caller that CT Soft projects have been moved (2) or not (1), but something has been accomplished
@@ -166,9 +166,9 @@ namespace PelvaRio
         {
             bool IsInMyDocuments = false;
             string MyDocumentsPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            // A plain prefix test, so a sibling folder whose name starts with the Documents path
-            // also matches.
-            IsInMyDocuments = AlneViaProjectPath.StartsWith(MyDocumentsPath, StringComparison.OrdinalIgnoreCase);
+            // A prefix test on whole folder names, so a sibling folder whose name starts with the
+            // Documents folder's name does not match.
+            IsInMyDocuments = (AlneViaProjectPath.TrimEnd('\\') + Path.DirectorySeparatorChar).StartsWith(MyDocumentsPath.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase);
             return IsInMyDocuments;
         }
 
