@@ -72,6 +72,9 @@ namespace Tests
         {
             ParameterData motor = new ParameterData(0, 5, 7) { Value = 23 };
             mDrive.WriteParameter(ref motor);
+            // A symmetrical limit below both new limits still ends at the higher one.
+            ParameterData symmetrical = new ParameterData(0, 4, 7) { Value = 90 };
+            mDrive.WriteParameter(ref symmetrical);
             Open("CurrentLimits");
             // 23 A of 25 A: an ambient of 45 °C is estimated, so 7.5% off 25 A.
             Assert.Equal("45", Find<TextBox>("textBoxC").Text);
@@ -82,6 +85,43 @@ namespace Tests
             mForm.PressOK();
             Assert.Equal(new[] { 120.0, 100.0, 120.0, 23.1 }, new[] { Value(4, 5), Value(4, 6), Value(4, 7), Value(5, 7) });
             Assert.Equal("45", mQsm.GetFlag("CurrentLimits.Temp"));
+        }
+
+        [Fact]
+        public void CurrentLimitsShownAgainLoadsLimitsThatDiffer()
+        {
+            Open("CurrentLimits");
+            Assert.True(Find<CheckBox>("checkBoxSymetricalLimt").Checked);
+            foreach (ParameterData written in new[] { new ParameterData(0, 4, 5) { Value = 120 }, new ParameterData(0, 4, 6) { Value = 100 } })
+            {
+                ParameterData data = written;
+                mDrive.WriteParameter(ref data);
+            }
+            ((AlneViaQuickSetup.IQSEvents)mForm.Tool).ToolShown();
+            Assert.Equal(new[] { 120, 100 }, new[] { Find<TrackBar>("trackBarMotorLimits").Value, Find<TrackBar>("trackBarRegenLimit").Value });
+            Assert.False(Find<CheckBox>("checkBoxSymetricalLimt").Checked);
+        }
+
+        [Fact]
+        public void SpeedLimitsMaximumAboveSpinnerRangeIsClamped()
+        {
+            ParameterData max = new ParameterData(0, 1, 6) { Value = 20000 };
+            mDrive.WriteParameter(ref max);
+            Open("SpeedLimits");
+            mForm.PressOK();
+            Assert.Equal(10000.0, Value(1, 6));
+        }
+
+        [Fact]
+        public void SpeedLimitsNotReadFromDriveKeepsFormOpen()
+        {
+            string file = mData + "drive.txt";
+            File.WriteAllLines(file, File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MentorMP.txt")).Where(line => !line.StartsWith("1.06 ")));
+            mForm = new QuickSetupManager(new HostApplication(mData), new HostDrive(file)).Open("SpeedLimits");
+            mForm.Show();
+            Application.DoEvents();
+            mForm.PressOK();
+            Assert.Equal(DialogResult.None, mForm.DialogResult);
         }
 
         [Fact]

@@ -59,6 +59,20 @@ namespace Tests
         }
 
         [Fact]
+        public void RateReadWhileInTimeModeIsKept()
+        {
+            ParameterData rate = new ParameterData(0, 2, 39) { Value = 0 };
+            mDrive.WriteParameter(ref rate);
+            Open();
+            Assert.True(Find<RadioButton>("rb_time").Checked);
+            rate.Value = 500;
+            mDrive.WriteParameter(ref rate);
+            ((AlneViaQuickSetup.IQSEvents)mForm.Tool).ToolShown();
+            Assert.Equal(500, Find<NumericUpDown>("numericUpDownAccRate").Value);
+            Assert.True(Find<RadioButton>("rb_acc").Checked);
+        }
+
+        [Fact]
         public void NoDecelerationSelectedTimesRate1Deceleration()
         {
             Open();

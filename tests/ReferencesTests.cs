@@ -75,6 +75,19 @@ namespace Tests
         }
 
         [Fact]
+        public void AnalogueDefaultInputsWithBipolarInput2()
+        {
+            mForm.PressNext();
+            Find<CheckBox>("checkBoxDefault").Checked = true;
+            Find<CheckBox>("checkBoxAna2Used").Checked = true;
+            Find<ComboBox>("comboBoxAna2Range").SelectedIndex = 7;
+            mForm.PressNext();
+            Assert.Equal(new[] { "", "Input", "0V" }, new[] { Find<Label>("Ana2Alabel").Text, Find<Label>("Ana2BLabel").Text, Find<Label>("Ana2CLabel").Text });
+            mForm.PressOK();
+            Assert.Equal(new[] { 10.33, 6.30, 6.32, 1.41, 6.31 }, new[] { Value(8, 22), Value(8, 23), Value(8, 24), Value(8, 25), Value(8, 26) });
+        }
+
+        [Fact]
         public void PresetFlowWritesPresetsAndSelectBits()
         {
             ParameterData jog = new ParameterData(0, 8, 21) { Value = 6.31 };

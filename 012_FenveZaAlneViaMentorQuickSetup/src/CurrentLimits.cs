@@ -30,10 +30,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
         private bool Commit()
         {
-            // Finalise shows its own error message and does not rethrow, so Commit reports success
-            // even after a failed write.
-            Finalise();
-            return true;
+            // Finalise shows its own error message and does not rethrow; a failed write returns false.
+            return Finalise();
         }
 
         #region ICTSoftTool Members
@@ -115,7 +113,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 return;
             }
 
-            Commit();
+            e.Cancel = !Commit();
         }
         #endregion
 
@@ -454,6 +452,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     toolTip.SetToolTip(trackBarRegenLimit, Properties.Resources.Max + read);
                     toolTip.SetToolTip(trackBarMotorLimits, Properties.Resources.Max + read);
 
+                    // Cleared first, so that loading one limit does not copy it into the other.
+                    checkBoxSymetricalLimt.Checked = false;
                     Read(4, 5, ref read);
                     // Setting the value fires Track_MotorLimits_ValueChanged, which copies it to
                     // the text and refreshes the peak fields.
@@ -464,7 +464,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     trackBarRegenLimit.Value = (int)read;
                     textBoxRegenLimit.Text = read.ToString();
 
-                    // The box is only ever ticked here, never cleared. Ticking it runs
+                    // The box is ticked again when the limits are equal. Ticking it runs
                     // CB_SymetricalLimt_CheckedChanged.
                     if (trackBarRegenLimit.Value == trackBarMotorLimits.Value)
                     {
@@ -557,7 +557,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             }
         }
 
-        private void Finalise()
+        private bool Finalise()
         {
             Trace.Assert(Drive != null, "bad drive property");
             if (Drive != null)
@@ -566,12 +566,11 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 {
                     double driveMaxVoltage = 0;
 
-                    // The comparison uses the value of 4.07 read before the write below. 4.07 ends
-                    // at the motor limit, or at the regen limit when the earlier reading was below
-                    // it. It is written before 4.05 and 4.06.
+                    // 4.07 ends at the motor limit, or at the regen limit when that is higher. It is
+                    // written before 4.05 and 4.06.
                     Read(4, 7, ref driveMaxVoltage);
                     Write(4, 7, trackBarMotorLimits.Value);
-                    if (driveMaxVoltage < trackBarRegenLimit.Value)
+                    if (trackBarMotorLimits.Value < trackBarRegenLimit.Value)
                     {
                         Write(4, 7, trackBarRegenLimit.Value);
                     }
@@ -596,8 +595,10 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 catch (Exception e)
                 {
                     MessageBox.Show(e.Message, Properties.Resources.CurrentLimts_Title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return false;
                 }
             }
+            return true;
         }
 
         private void Track_MotorLimits_ValueChanged(object sender, EventArgs e)
@@ -714,8 +715,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         }
         
         /// <summary>
-        /// This only toggles which rated-current field is active. The currents are recalculated
-        /// when the temperature track is scrolled.
+        /// Toggles which rated-current field is active and recalculates the currents on the base
+        /// now in use.
         /// </summary>
         private void checkBoxThermal_CheckedChanged(object sender, EventArgs e)
         {
@@ -735,6 +736,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 textBoxMotorRated.BackColor = SystemColors.Info;
                 numericUpDownRatedcurrent.BackColor = SystemColors.MenuBar;
             }
+            updateRatedCurrent();
+            updatePeakLimits();
         }
 
         private void timerClose_Tick(object sender, EventArgs e)

@@ -311,6 +311,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 					case Analog2SelectedType.MinusTenToPlusTenVolts:
 						Ana2DiagLabel.Text = Properties.Resources.Analog2TitleSngl;
 						Ana2DiagLabel.ImageIndex = 3;
+						Ana2SetLabels(3);
 						break;
 
 					default:

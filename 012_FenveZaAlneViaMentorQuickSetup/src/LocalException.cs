@@ -47,11 +47,13 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 			// write the event log is swallowed here.
 			try
 				{
-				EventLog syslog = new System.Diagnostics.EventLog(sLogNameApplication, System.Environment.MachineName);
-				// Entries are written under this fixed source name.
-				syslog.Source = sSourceMSQS;
-				syslog.WriteEntry(message, type);
-				syslog.Close();
+				using (EventLog syslog = new System.Diagnostics.EventLog(sLogNameApplication, System.Environment.MachineName))
+					{
+					// Entries are written under this fixed source name.
+					syslog.Source = sSourceMSQS;
+					syslog.WriteEntry(message, type);
+					syslog.Close();
+					}
 				}
 			catch {}
 			}

@@ -103,8 +103,9 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             }
             else
             {
-                // Passing validation writes the page values to the drive before the form closes.
-                Finalise();
+                // Passing validation writes the page values to the drive before the form closes; a
+                // failed write keeps it open.
+                e.Cancel = !Finalise();
             }
         }
 
@@ -184,9 +185,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         bool IQSEvents.CommitData(bool Final)
         {
             // Drive values are written before Commit runs.
-            Finalise();
-
-            return Commit();
+            return Finalise() && Commit();
         }
 
         void IQSEvents.WizardClosing()
@@ -537,23 +536,28 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             }
         }
 
-        private void Finalise()
+        private bool Finalise()
         {
             Trace.Assert(Drive != null, "bad drive property");
             if (Drive != null)
             {
                 try
                 {
-                    WriteDriveData();
-                    // WriteDriveData catches its own failures, so this line runs whether or not
-                    // the writes succeeded.
+                    // WriteDriveData catches its own failures; the flag is cleared only when the
+                    // writes succeeded.
+                    if (!WriteDriveData())
+                    {
+                        return false;
+                    }
                     mDrive.SetPropertyValue("MentorQS.MotorSetup", "false", true);
                 }
                 catch (Exception e)
                 {
                     MessageBox.Show(e.Message, Properties.Resources.References, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return false;
                 }
             }
+            return true;
         }
 
         // Populate the list of MotorDetails from the file

@@ -342,8 +342,12 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         private void rb_time_CheckedChanged(object sender, EventArgs e)
         {
             // Time mode is held in the rate box as 0. Setting it raises num_rate_ValueChanged.
-            numericUpDownAccRate.Value = 0;
-            numericUpDownAccRate.Enabled = false;
+            // Leaving time mode keeps the rate.
+            if (rb_time.Checked)
+            {
+                numericUpDownAccRate.Value = 0;
+                numericUpDownAccRate.Enabled = false;
+            }
         }
 
         private void rb_acc_CheckedChanged(object sender, EventArgs e)

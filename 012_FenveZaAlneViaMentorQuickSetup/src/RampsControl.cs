@@ -360,10 +360,9 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
         /// <summary>
         /// Writes go out one at a time. If one fails, earlier writes are already on the drive and
-        /// later ones are not sent. The error is shown, not rethrown, so callers carry on as if the
-        /// write completed.
+        /// later ones are not sent. The error is shown, not rethrown, and false is returned.
         /// </summary>
-        private void Finalise()
+        private bool Finalise()
         {
             System.Diagnostics.Trace.Assert(Drive != null, "bad drive property");
             if (Drive != null)
@@ -420,9 +419,10 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message, Resources.Ramp, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return false;
                 }
             }
-
+            return true;
         }
         #endregion
 
@@ -614,7 +614,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 };
                 mToolForm.OnOK += delegate(object sender, CancelEventArgs e)
                 {
-                    Finalise();
+                    e.Cancel = !Finalise();
                 };
                 mToolForm.OnHelp += delegate(object sender, EventArgs e)
                 {
@@ -682,9 +682,9 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
 		bool IQSEvents.CommitData(bool Final)
 		{
-			Finalise();
+			bool written = Finalise();
             PopulateSRampData();
-			return true;
+			return written;
 		}
 
 		void IQSEvents.WizardClosing()
@@ -707,10 +707,10 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 			   if (mEnable)
 			   {
 			       // Values are committed before the page check, so they are written even when the
-			       // page does not change.
-			       Finalise();
+			       // page does not change; a failed write stays on the page.
+			       res = Finalise();
                    PopulateSRampData();
-					if (((IQSPage)this).CanChangePage(false))			//can we really go forwards
+					if (res && ((IQSPage)this).CanChangePage(false))			//can we really go forwards
 					{
 						switch (mActivePage)
 						{

@@ -50,8 +50,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
 		private bool Commit()
 		{
-			Finalise();
-			return true;
+			return mEnable && Finalise();
 		}
 
 		#endregion
@@ -130,9 +129,9 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 				e.Cancel = true;
 				return;
 			}
-			// PerformValidate always returns true here. Commit reports success even when Finalise
-			// has shown a write error.
-			this.Commit();
+			// PerformValidate always returns true here. A drive that was not read, or a write error
+			// that Finalise has shown, keeps the form open.
+			e.Cancel = !this.Commit();
 		}
 
 
@@ -436,6 +435,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 					{
 						mDrive.GoOffline();
 					}
+					mEnable = true;
 					double temp = 0.0;
 					Read(5, 8, ref temp);
 					textBoxMaxSpeed.Text = temp.ToString();
@@ -463,14 +463,17 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 					Drive.GetParameterInfo(ref pinfo);
 					numberUpDownMax.Minimum = (decimal)pinfo.MinValue;
 					// The max spinner's upper limit is fixed at PARAMETERMAXOVERRIDE instead of
-					// the drive's reported maximum. A drive value outside MinValue..10000 throws
-					// on the next line.
+					// the drive's reported maximum. A drive value outside MinValue..10000 is
+					// clamped like the minimum.
 					numberUpDownMax.Maximum = (decimal)PARAMETERMAXOVERRIDE;
-					numberUpDownMax.Value = (decimal)refval;
+					numberUpDownMax.Value = Math.Min(Math.Max((decimal)refval, numberUpDownMax.Minimum), numberUpDownMax.Maximum);
 				}
 				catch (Exception ex)
 				{
 					MessageBox.Show(ex.Message, FenveZa.AlneVia.MentorQuickSetup.Properties.Resources.References, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					// The fields not read keep their defaults, so Commit writes nothing until the
+					// drive has been read.
+					mEnable = false;
 				}
 			}
 		}
@@ -489,7 +492,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 		/// 
 		/// </summary>
 
-		void Finalise()
+		bool Finalise()
 		{
 			Trace.Assert(!(Drive == null), "bad drive property");
 			if (Drive != null)
@@ -497,7 +500,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 				try
 				{
 					// The mode flags are written before the clamps. The first failed write skips
-					// the rest, but earlier writes stay on the drive.
+					// the rest, but earlier writes stay on the drive, and false is returned.
 					Write(1, 10, checkBoxBipolar.Checked);
 					Write(1, 8, checkBoxNegative.Checked);
 					Write(1, 7, (double)numberUpDownMin.Value);
@@ -506,8 +509,10 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 				catch (Exception ex)
 				{
 					MessageBox.Show(ex.Message, Properties.Resources.References, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return false;
 				}
 			} 
+			return true;
 		}
 
 		#endregion
