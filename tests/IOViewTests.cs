@@ -1,9 +1,11 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using AlneViaHost;
 using AlneViaInterop;
 using AxLEDLib;
+using FenveZa.AlneVia.IOControl;
 using Xunit;
 
 namespace Tests
@@ -77,6 +79,24 @@ namespace Tests
             Signal(8, 21, 0);
             Assert.Equal("Not Used", Item("labelOutDescription", 0).Text);
             Assert.False(Item("labelOutDescription", 0).Enabled);
+        }
+
+        [Fact]
+        public void GradientRebuildReleasesTheBitmapItReplaces()
+        {
+            CTGradientTabControl tabs = (CTGradientTabControl)Item("ctGradientTabControl1", 0);
+            Image old = tabs.TabPages[0].BackgroundImage;
+            tabs.PageEndColor = Color.White;
+            Assert.Throws<ArgumentException>(() => old.Width);
+        }
+
+        [Fact]
+        public void GradientTabsResizedToNothingTakeANewColour()
+        {
+            CTGradientTabControl tabs = (CTGradientTabControl)Item("ctGradientTabControl1", 0);
+            tabs.Dock = DockStyle.None;
+            tabs.Size = Size.Empty;
+            tabs.PageStartColor = Color.White;
         }
     }
 }

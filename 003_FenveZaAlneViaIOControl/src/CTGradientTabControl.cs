@@ -46,8 +46,9 @@ namespace FenveZa.AlneVia.IOControl
         /// <param name="pe">Paint arguments</param>
         protected override void OnPaint(PaintEventArgs pe)
         {
-            // Every paint rebuilds each page's gradient bitmap at the page's current size, so
-            // pages added or resized after construction pick up the gradient on the next paint.
+            // Every paint rebuilds the gradient bitmap of each page that has a width and height at
+            // the page's current size, so pages added or resized after construction pick up the
+            // gradient on the next paint.
             RepaintControls();
         }
 
@@ -56,10 +57,11 @@ namespace FenveZa.AlneVia.IOControl
         /// </summary>
         private void RepaintControls()
         {
-            // With no pages the loop does nothing. Bitmap needs a positive width and height, so a
-            // page of zero width or height makes its constructor throw ArgumentException.
+            // With no pages the loop does nothing. The brush and Bitmap need a positive width and
+            // height, so a page of zero width or height is skipped and keeps its last bitmap.
             foreach (TabPage tab in TabPages)
             {
+                if (tab.Width <= 0 || tab.Height <= 0) continue;
                 // For the constructor of the gradient, we need two points (the X,Y for the
                 // top left and the bottom right of the panel that we want to fill with grad.
                 LinearGradientBrush colorBrush = new LinearGradientBrush(
@@ -74,8 +76,12 @@ namespace FenveZa.AlneVia.IOControl
                 // Fill the Bitmap with a rectangle that uses the brush
                 drawEngine.FillRectangle(colorBrush,
                   new Rectangle(0, 0, tab.Width, tab.Height));
-                // Now assign the Bitmap as the background for the panel
+                drawEngine.Dispose();
+                colorBrush.Dispose();
+                // Now assign the Bitmap as the background for the panel, freeing the one it replaces
+                Image oldImage = tab.BackgroundImage;
                 tab.BackgroundImage = gradImage;
+                if (oldImage != null) oldImage.Dispose();
                 // Stretch keeps the bitmap covering the page if the page grows before the next
                 // repaint.
                 tab.BackgroundImageLayout = ImageLayout.Stretch;

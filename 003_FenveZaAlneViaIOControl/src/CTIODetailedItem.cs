@@ -155,6 +155,7 @@ namespace FenveZa.AlneVia.IOControl
             else
             { 
                 pictureBoxInOut.Image = Properties.Resources.outputImage; 
+                toolTipParamDetails.SetToolTip(pictureBoxInOut, null);
             }
             
             // Terminal Text (T1, T2 etc)
