@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using AlneViaHost;
 using AlneViaInterop;
+using AlneViaQuickSetup;
 using FenveZa.AlneVia.MentorQuickSetup;
 using Xunit;
 using TargetAction = FenveZa.AlneVia.MentorQuickSetup.MigrationControl.TargetAction;
@@ -64,7 +65,7 @@ namespace Tests
         public void Dispose()
         {
             mDialogCloser.Dispose();
-            mForm.Dispose();
+            mForm?.Dispose();
             Directory.Delete(mDir, true);
         }
 
@@ -108,23 +109,30 @@ namespace Tests
             return data.Value;
         }
 
-        /// <summary>
-        /// Opens the wizard and reads a MentorSoft file of the template's parameters, in its order,
-        /// with the markers given before the end address 0.
-        /// </summary>
+        private static readonly short[] Template = { 106, 107, 110, 316, 405, 406, 407, 505, 509 };
+        private static readonly float[] Values = { 1200, 900, 1, 1500, 1100, 1000, 1000, 200, 400 };
+
         private void ReadCtd(params short[] markers)
+        {
+            ReadCtd(Template, markers);
+        }
+
+        /// <summary>
+        /// Opens the wizard and reads a MentorSoft file of these parameters (the template's with
+        /// its values, others 0), with the markers given before the end address 0.
+        /// </summary>
+        private void ReadCtd(short[] nums, params short[] markers)
         {
             mCtd = mDir + "drive.CTD";
             using (BinaryWriter w = new BinaryWriter(File.Create(mCtd)))
             {
                 w.Write((short)100);
                 w.Write(5.0f);
-                short[] nums = { 106, 107, 110, 316, 405, 406, 407, 505, 509 };
-                float[] values = { 1200, 900, 1, 1500, 1100, 1000, 1000, 200, 400 };
-                for (int i = 0; i < nums.Length; i++)
+                foreach (short num in nums)
                 {
-                    w.Write(nums[i]);
-                    w.Write(values[i]);
+                    int slot = Array.IndexOf(Template, num);
+                    w.Write(num);
+                    w.Write(slot < 0 ? 0f : Values[slot]);
                 }
                 foreach (short marker in markers)
                 {
@@ -168,6 +176,15 @@ namespace Tests
         }
 
         [Fact]
+        public void CtdFileOfMoreRecordsThanTheProgressBarIsRead()
+        {
+            // Parameters 5 to 54 of menus 1 to 12: 600 records, more than the bar's 500.
+            ReadCtd(Enumerable.Range(1, 12).SelectMany(m => Enumerable.Range(5, 50).Select(p => (short)(m * 100 + p))).ToArray(), 101, 102, 103);
+            Assert.Equal("9", Remaining);
+            Assert.Equal(1500, Tool.mSourceData[3].CurrentValue);
+        }
+
+        [Fact]
         public void CtdFileWithoutMarkersIsRefused()
         {
             ReadCtd();
@@ -191,6 +208,37 @@ namespace Tests
             ReadDrive(1);
             Assert.Equal(new[] { "The drive did not answer." }, mMessages);
             Assert.Empty(mForm.Controls.Find("listViewParameters", true));
+        }
+
+        [Fact]
+        public void DriveParameterThatFailsStopsTheRead()
+        {
+            string mentorII = Path.Combine(Bin, "MentorII.txt");
+            string[] lines = File.ReadAllLines(mentorII);
+            File.WriteAllLines(mentorII, lines.Where(line => !line.StartsWith("4.07 ")));
+            try
+            {
+                ReadDrive(0);
+            }
+            finally
+            {
+                File.WriteAllLines(mentorII, lines);
+            }
+            Assert.Equal(new[] { "The drive did not answer." }, mMessages);
+            Assert.Empty(mForm.Controls.Find("listViewParameters", true));
+        }
+
+        [Fact]
+        public void ToolShownWithoutToolFormShowsItsPages()
+        {
+            using (MigrationControl tool = new MigrationControl())
+            {
+                ((ICTSoftTool)tool).Initialise(new HostApplication(mDir + "data" + Path.DirectorySeparatorChar), mDrive);
+                ((IQSPage)tool).QSManager = mQsm;
+                ((IQSEvents)tool).ToolShown();
+                Assert.True(((IQSPage)tool).ShowSubPage(1));
+                Assert.True(mQsm.DoneEnabled);
+            }
         }
 
         [Fact]

@@ -257,9 +257,10 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             File.SetAttributes(destName, FileAttributes.Normal);
 
             // now read data into array
+            XmlTextReader reader = null;
             try
             {
-                XmlTextReader reader = new XmlTextReader(destName);
+                reader = new XmlTextReader(destName);
                 reader.XmlResolver = null;
                 mParamCount = 0;
                 mSourceData[mParamCount] = new param();
@@ -334,6 +335,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             }
             catch (System.Exception e)
             {
+                if (reader != null) reader.Close();
                 Debug.WriteLine("ReadXML Failed" + e.ToString());
                 MessageBox.Show(FenveZa.AlneVia.MentorQuickSetup.Properties.Resources.XMLError + e.Message);
                 mSourceRead = false;
@@ -645,10 +647,13 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
         private void UpdateNavigationButtons()
         {
-            // Both buttons are turned off on every validity change and after every Next or Back
-            // click.
-            m_tool_form.NextEnabled = false;
-            m_tool_form.BackEnabled = false;
+            // Both buttons of the tool form, if any, are turned off on every validity change and
+            // after every Next or Back click.
+            if (TFManager != null)
+            {
+                m_tool_form.NextEnabled = false;
+                m_tool_form.BackEnabled = false;
+            }
         }
 
         private void UpdateDoneSkipButtons(bool done, bool skip)

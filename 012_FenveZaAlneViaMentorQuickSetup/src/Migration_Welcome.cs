@@ -131,12 +131,13 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     {
                         double Newval = 0;
 
-                        // Slots 0..399 are scanned and empty slots are skipped.
+                        // Slots 0..399 are scanned; empty slots and the terminator slot (Num 0) are
+                        // skipped.
                         for (int i = 0; i < 400; i++)
                         {
                             if (!commserror)
                             {
-                                if (mParent.mSourceData[i] != null)
+                                if ((mParent.mSourceData[i] != null) && (mParent.mSourceData[i].Num != 0))
                                 {
                                     // Num packs menu and parameter as menu*100 + parameter, e.g.
                                     // 1108 reads node 11, param 8.
@@ -165,11 +166,12 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                                             commscount++;
                                         }
                                     }
-                                    if (commscount > 10)
+                                    if (commscount >= 3)
                                     {
                                         MessageBox.Show(Properties.Resources.Timeout, Properties.Resources.CommsError, MessageBoxButtons.OK);
                                         progressBarReadFromDrive.Value = 0;
                                         commserror = true;
+                                        status = false;
                                         break;
                                     }
                                 }
@@ -196,9 +198,10 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     break;
 
                 case Actions.ReadFile:
+                {
                     //open and decode file
-                    FileStream fileStream = new FileStream(mSelectedFilename, FileMode.Open, FileAccess.Read);
-                    BinaryReader br = new BinaryReader(fileStream);
+                    using FileStream fileStream = new FileStream(mSelectedFilename, FileMode.Open, FileAccess.Read);
+                    using BinaryReader br = new BinaryReader(fileStream);
                     int data = 0;
 
                     // Skips 16-bit words until the start marker 100. Reaching end of file raises
@@ -314,7 +317,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                             MessageBox.Show(Properties.Resources.UnknownFile);
                             return false;
                         }
-                        progressBarReadFromDrive.Value = i;
+                        progressBarReadFromDrive.Value = Math.Min(i, progressBarReadFromDrive.Maximum);
                     }
                     progressBarReadFromDrive.Value = 350;
                     for (int i = 0; i < mParent.mParamCount; i++)
@@ -326,6 +329,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     status = true;
                     progressBarReadFromDrive.Visible = false;
                     break;
+                }
                 case Actions.Continue:
                     status = true;                   
                     break;
@@ -349,6 +353,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
             string nodeAdd = "";
             double newval=0;
+            CommsSetup = false;
 
             BelsaRixClass tempcomms = new FenteVio.BelsaRixClass();
             belsaRix = new BelsaRixLibrary.BelsaRixControl();
