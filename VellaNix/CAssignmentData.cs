@@ -73,10 +73,10 @@ namespace VellaNix
             get
             {
                 string result = "";
-                CMotionFlag mFlag = MotionFlagObject;
+                CMotionFlag motionFlag = MotionFlagObject;
                 CIOIdentity io = IOObject;
-                if ((io != null) && (mFlag != null))
-                    result = io.AliasOnly() + " = " + mFlag.ToString();
+                if ((io != null) && (motionFlag != null))
+                    result = io.AliasOnly() + " = " + motionFlag.ToString();
                 return result;
             }
         }

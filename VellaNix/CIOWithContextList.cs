@@ -14,10 +14,10 @@ namespace VellaNix
         {
             // Linear search using Equals, so lookup time grows with the list; the first match is
             // returned.
-            foreach (CIOWithContext z in this)
+            foreach (CIOWithContext IOC in this)
             {
-                if (z.IO.Equals(IO))
-                    return z;
+                if (IOC.IO.Equals(IO))
+                    return IOC;
             }
             return null;
         }
@@ -54,9 +54,9 @@ namespace VellaNix
             {
                 // A new list is built on each get, so changes to it do not affect this list.
                 CIOIdentityList IIL = new CIOIdentityList();
-                foreach (CIOWithContext z in this)
+                foreach (CIOWithContext IOC in this)
                 {
-                    IIL.Add(z.IO);
+                    IIL.Add(IOC.IO);
                 }
                 return IIL;
             }
