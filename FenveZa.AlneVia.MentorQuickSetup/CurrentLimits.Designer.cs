@@ -478,7 +478,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             this.trackBarTemp.Name = "trackBarTemp";
             this.toolTip.SetToolTip(this.trackBarTemp, resources.GetString("trackBarTemp.ToolTip"));
             this.trackBarTemp.Value = 40;
-            this.trackBarTemp.Scroll += new System.EventHandler(this.trackBar3_Scroll);
+            this.trackBarTemp.Scroll += new System.EventHandler(this.trackBarTemp_Scroll);
             // 
             // errorProvider
             // 

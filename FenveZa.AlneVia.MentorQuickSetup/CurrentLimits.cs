@@ -564,11 +564,11 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             {
                 try
                 {
-                    double driveMaxVoltage = 0;
+                    double maxCurrentLimit = 0;
 
                     // 4.07 ends at the motor limit, or at the regen limit when that is higher. It is
                     // written before 4.05 and 4.06.
-                    Read(4, 7, ref driveMaxVoltage);
+                    Read(4, 7, ref maxCurrentLimit);
                     Write(4, 7, trackBarMotorLimits.Value);
                     if (trackBarMotorLimits.Value < trackBarRegenLimit.Value)
                     {
@@ -643,7 +643,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             updatePeakLimits();
         }
 
-        private void trackBar3_Scroll(object sender, EventArgs e)
+        private void trackBarTemp_Scroll(object sender, EventArgs e)
         {
             textBoxC.Text = trackBarTemp.Value.ToString();
             double F = trackBarTemp.Value;
