@@ -104,7 +104,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
 		System.Windows.Forms.UserControl ICTSoftTool.Control
 		{
-			get { return (UserControl)this; }
+			get { return this; }
 		}
 
 		AlneViaQuickSetup.IToolForm ICTSoftTool.ToolForm
@@ -271,7 +271,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 			Read(0, menu_no, param_no, ref temp);
 			// Convert.ToInt32 rounds to the nearest integer, with halves going to even: 2.5 gives
 			// 2 and 3.5 gives 4.
-			value = (int)System.Convert.ToInt32(temp);
+			value = System.Convert.ToInt32(temp);
 		}
 		private void Read(int menu_no, int param_no, ref double dvalue)
 		{
@@ -465,7 +465,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 					// The max spinner's upper limit is fixed at PARAMETERMAXOVERRIDE instead of
 					// the drive's reported maximum. A drive value outside MinValue..10000 is
 					// clamped like the minimum.
-					numberUpDownMax.Maximum = (decimal)PARAMETERMAXOVERRIDE;
+					numberUpDownMax.Maximum = PARAMETERMAXOVERRIDE;
 					numberUpDownMax.Value = Math.Min(Math.Max((decimal)refval, numberUpDownMax.Minimum), numberUpDownMax.Maximum);
 				}
 				catch (Exception ex)
@@ -504,7 +504,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 					Write(1, 10, checkBoxBipolar.Checked);
 					Write(1, 8, checkBoxNegative.Checked);
 					Write(1, 7, (double)numberUpDownMin.Value);
-					Write((int)1, 6, (double)numberUpDownMax.Value);
+					Write(1, 6, (double)numberUpDownMax.Value);
 				}
 				catch (Exception ex)
 				{
