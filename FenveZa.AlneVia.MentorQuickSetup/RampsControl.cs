@@ -151,14 +151,12 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
         private void Write(int menu_no, int param_no, bool value)
         {
-            double d = System.Convert.ToDouble(value);
-            Write(0, menu_no, param_no, d);
+            Write(0, menu_no, param_no, System.Convert.ToDouble(value));
         }
 
         private void Write(int menu_no, int param_no, int value)
         {
-            double d = System.Convert.ToDouble(value);
-            Write(0, menu_no, param_no, d);
+            Write(0, menu_no, param_no, System.Convert.ToDouble(value));
         }
 
         private void Write(int menu_no, int param_no, double value)
@@ -344,7 +342,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     Read(2, 39, ref value);
                     // An explicit double-to-decimal conversion throws OverflowException for NaN,
                     // infinity or out-of-range values, and that ends the remaining reads.
-                    mRampsPage.Rate = (decimal)(double)value;
+                    mRampsPage.Rate = (decimal)value;
                     Read(2, 40, ref value);
                     mSRampsPage.SRampTime = value;
                     // MaxRef is only read for display. Finalise never writes it.
@@ -410,7 +408,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     Write(2, 2, mRampsPage.RampsEnabled);
                     // Rate is a decimal on the page, so it is converted back to double for the
                     // drive.
-                    Write(2, 39, (double)(double)mRampsPage.Rate);
+                    Write(2, 39, (double)mRampsPage.Rate);
 
                     Write(2, 6, mSRampsPage.SrampEnabled);
 
@@ -716,7 +714,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 						{
 						case MENU_1:
 							UnloadPage();
-							((IQSPage)this).ShowSubPage(2);
+							((IQSPage)this).ShowSubPage(MENU_2);
 							break;
 						default:
 							res = false;
@@ -735,9 +733,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 			{
 				switch (mActivePage)
 				{
-					// Same value as MENU_2.
-					case 2:
-						((IQSPage)this).ShowSubPage(1);
+					case MENU_2:
+						((IQSPage)this).ShowSubPage(MENU_1);
 						break;
 					default:
 						res = false;
@@ -763,8 +760,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         /// </summary>
         private void PopulateSRampData()
         {
-                double R1AccRate = 0;
-                double R1DecRate = 0;
+                double accRate = 0;
+                double decRate = 0;
 
 
                 mSRampsPage.AccRateSelected = mRampsPage.AccSelect;
@@ -775,40 +772,40 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 {
                   
                     case 0:
-                        R1AccRate = mRampsPage.R1Acc;
+                        accRate = mRampsPage.R1Acc;
                         break;
                     case 1:
-                        R1AccRate = mRampsPage.R1Acc;
+                        accRate = mRampsPage.R1Acc;
                         break;
                     case 2:
-                        R1AccRate = mRampsPage.R2Acc;
+                        accRate = mRampsPage.R2Acc;
                         break;
                     case 3:
-                        R1AccRate = mRampsPage.R3Acc;
+                        accRate = mRampsPage.R3Acc;
                         break;
                     case 4:
-                        R1AccRate = mRampsPage.R4Acc;
+                        accRate = mRampsPage.R4Acc;
                         break;
                     case 5:
-                        R1AccRate = mRampsPage.R5Acc;
+                        accRate = mRampsPage.R5Acc;
                         break;
                     case 6:
-                        R1AccRate = mRampsPage.R6Acc;
+                        accRate = mRampsPage.R6Acc;
                         break;
                     case 7:
-                        R1AccRate = mRampsPage.R7Acc;
+                        accRate = mRampsPage.R7Acc;
                         break;
                     case 8:
-                        R1AccRate = mRampsPage.R8Acc;
+                        accRate = mRampsPage.R8Acc;
                         break;
                     case 9:
-                        R1AccRate = mRampsPage.JogAcc;
+                        accRate = mRampsPage.JogAcc;
                         break;
                     default:
-                        R1AccRate = mRampsPage.R1Acc;
+                        accRate = mRampsPage.R1Acc;
                         break;
                 }
-                mSRampsPage.AccRate = R1AccRate;
+                mSRampsPage.AccRate = accRate;
 
                 mSRampsPage.DecRateSelected = mRampsPage.DecSelect;
                 // Same selector mapping as acceleration.
@@ -816,41 +813,41 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 {
                     
                     case 0:
-                        R1DecRate = mRampsPage.R1Dec;
+                        decRate = mRampsPage.R1Dec;
                         break;
                     case 1:
-                        R1DecRate = mRampsPage.R1Dec;
+                        decRate = mRampsPage.R1Dec;
                         break;
                     case 2:
-                        R1DecRate = mRampsPage.R2Dec;
+                        decRate = mRampsPage.R2Dec;
                         break;
                     case 3:
-                        R1DecRate = mRampsPage.R3Dec;
+                        decRate = mRampsPage.R3Dec;
                         break;
                     case 4:
-                        R1DecRate = mRampsPage.R4Dec;
+                        decRate = mRampsPage.R4Dec;
                         break;
                     case 5:
-                        R1DecRate = mRampsPage.R5Dec;
+                        decRate = mRampsPage.R5Dec;
                         break;
                     case 6:
-                        R1DecRate = mRampsPage.R6Dec;
+                        decRate = mRampsPage.R6Dec;
                         break;
                     case 7:
-                        R1DecRate = mRampsPage.R7Dec;
+                        decRate = mRampsPage.R7Dec;
                         break;
                     case 8:
-                        R1DecRate = mRampsPage.R8Dec;
+                        decRate = mRampsPage.R8Dec;
                         break;
                     case 9:
-                        R1DecRate = mRampsPage.JogDec;
+                        decRate = mRampsPage.JogDec;
                         break;
                     default:
-                        R1DecRate = mRampsPage.R1Dec;
+                        decRate = mRampsPage.R1Dec;
                         break;
 
                 }
-                mSRampsPage.DecRate = R1DecRate;
+                mSRampsPage.DecRate = decRate;
                 mSRampsPage.updateTimes();
         }
 
