@@ -387,8 +387,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         /// </summary>
         private void pictureInfo_MouseEnter(object sender, EventArgs e)
         {
-            int Width = this.panelOffline.Width;
-            int Height = this.panelOffline.Height;
+            int width = this.panelOffline.Width;
+            int height = this.panelOffline.Height;
 
             // The panel is already visible when the mouse returns before timerClose fires. The
             // rollout is then skipped, and only the pending close is cancelled.
@@ -399,25 +399,25 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 Point pStart = new Point(p.X, this.panelOffline.Location.Y);
                 this.panelOffline.Width = 0;
                 this.panelOffline.Height = 0;
-                this.panelOffline.Location = new Point(pStart.X + Width, pStart.Y);
+                this.panelOffline.Location = new Point(pStart.X + width, pStart.Y);
                 this.panelOffline.Visible = true;
                 int count = 0;
                 // Grows by a sixth per step and keeps the right edge fixed. Width 320 goes 53,
                 // 106, 159, 212, 265, 318, and then snaps to 320 because the next step would pass
                 // it. Width/6 must be nonzero, so the panel needs to be at least 6 pixels wide.
-                while (this.panelOffline.Width < Width)
+                while (this.panelOffline.Width < width)
                 {
-                    if ((this.panelOffline.Width + Width / 6) > Width)
+                    if ((this.panelOffline.Width + width / 6) > width)
                     {
                         this.panelOffline.Location = pStart;
-                        this.panelOffline.Width = Width;
-                        this.panelOffline.Height = Height;
+                        this.panelOffline.Width = width;
+                        this.panelOffline.Height = height;
                     }
                     else
                     {
-                        this.panelOffline.Width += Width / 6;
-                        this.panelOffline.Height += Height / 6;
-                        this.panelOffline.Location = new Point(pStart.X + Width - this.panelOffline.Width, pStart.Y);
+                        this.panelOffline.Width += width / 6;
+                        this.panelOffline.Height += height / 6;
+                        this.panelOffline.Location = new Point(pStart.X + width - this.panelOffline.Width, pStart.Y);
                     }
                     // The loop holds the UI thread, so each step is repainted synchronously.
                     // Without Refresh only the final size would show.
@@ -447,8 +447,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         /// </summary>
         private void timerClose_Tick(object sender, EventArgs e)
         {
-            int Width = this.panelOffline.Width;
-            int Height = this.panelOffline.Height;
+            int width = this.panelOffline.Width;
+            int height = this.panelOffline.Height;
 
             // Disabled first so the rollup runs once per leave.
             this.timerClose.Enabled = false;
@@ -461,9 +461,9 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             // 300 down to 0.
             while (this.panelOffline.Width > 0)
             {
-                this.panelOffline.Width -= Width / 6;
-                this.panelOffline.Height -= Height / 6;
-                this.panelOffline.Location = new Point(pStart.X + Width - this.panelOffline.Width, pStart.Y);
+                this.panelOffline.Width -= width / 6;
+                this.panelOffline.Height -= height / 6;
+                this.panelOffline.Location = new Point(pStart.X + width - this.panelOffline.Width, pStart.Y);
                 this.Refresh();
                 count++;
             }
@@ -471,8 +471,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             // MouseEnter takes its target size from the panel's current Width and Height, so the
             // full size and position must be put back here, or the next rollout would grow to
             // nothing.
-            this.panelOffline.Width = Width;
-            this.panelOffline.Height = Height;
+            this.panelOffline.Width = width;
+            this.panelOffline.Height = height;
             this.panelOffline.Location = pStart;
             this.panelOffline.BorderStyle = BorderStyle.FixedSingle;
             this.panelOffline.Visible = false;
