@@ -7,43 +7,43 @@ namespace NorroTor
     ///Interface _DDalleTiaEvents 
     ///</summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("43F13CCB-BE65-4A22-92B7-C6DC8E967C80")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DDalleTiaEvents
     {
         /// <summary>
-        /// The control raises these events through IDispatch (InterfaceType 2 is
-        /// InterfaceIsIDispatch, and TypeLibType 4096 marks the interface dispatchable), so each
+        /// The control raises these events through IDispatch (the interface type is
+        /// InterfaceIsIDispatch, and FDispatchable marks the interface dispatchable), so each
         /// call is matched by its DispId, not by method name or by its place in this list. Every
         /// DispId here must stay equal to the one the control fires. Renumbering, swapping two ids
         /// or reusing one sends an event to the wrong handler, or drops it with no error. The
         /// members run 1 to 29 with no gaps and no duplicates.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SelectionChanged();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void StepSelected([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string MainActionName, int Number);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void TransitionSelected([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string Name);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ActionSelected([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string ActionType, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string ActionName);
         
         /// <summary>
         /// DataKey is a BSTR and may be empty. JumpStep is the step number of the jump's target.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void JumpSelected(int JumpStep, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string DataKey);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RButtonUp(int x, int y);
         
@@ -51,7 +51,7 @@ namespace NorroTor
         /// HasEntryActions is an int, not a bool. Handlers should compare it with zero rather than
         /// with a single "true" value.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileBeforeStep([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string MainActionName, int Number, int HasEntryActions);
         
@@ -60,15 +60,15 @@ namespace NorroTor
         /// control raises them. A handler that builds structure from them has to keep its own state
         /// between calls, for example a stack of open divergences and branches.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileStep([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string MainActionName, int Number, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string MainActionData);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileTransition([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string Name, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string Data);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileJump(int JumpStep);
         
@@ -77,11 +77,11 @@ namespace NorroTor
         /// open with CompileStartBranch, continue with CompileNextBranch and close with
         /// CompileEndBranch. Nested divergences need a stack, not a single flag.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileStartDivergence();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileEndDivergence();
         
@@ -89,11 +89,11 @@ namespace NorroTor
         /// TransitionName and TransitionData belong to the transition that starts this branch. They
         /// are given here instead of in a separate CompileTransition call.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileStartBranch([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string TransitionName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string TransitionData);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileEndBranch();
         
@@ -101,11 +101,11 @@ namespace NorroTor
         /// This call starts the next branch of the same divergence. It carries that branch's
         /// transition in the same way as CompileStartBranch.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileNextBranch([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string TransitionName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string TransitionData);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileAction([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string ActionType, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string ActionName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string ActionData);
         
@@ -113,11 +113,11 @@ namespace NorroTor
         /// CompileBeforeItem and CompileFollowedByItem each pass one item number only. The item
         /// they relate to is whichever one the walk is on at that point.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileBeforeItem(int Number);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileFollowedByItem(int Number);
         
@@ -127,7 +127,7 @@ namespace NorroTor
         /// the control as the action's data. If the handler leaves it untouched, the control gets
         /// back the value it passed in.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DiagramActionData([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string CurrentActionData, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.Out()] ref string NewActionData);
         
@@ -136,23 +136,23 @@ namespace NorroTor
         /// paste. Work that must finish for a whole copy or paste belongs at those boundary events,
         /// not in DataModified.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CopyStarted();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CopyData([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string DiagramData);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PasteStarted();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(23)))]
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PasteComplete();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(24)))]
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DataModified();
         
@@ -160,7 +160,7 @@ namespace NorroTor
         /// Handled is passed by reference, so the handler's value reaches the control once the
         /// handler returns. The control decides from it what to do with the key press.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(25)))]
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void TabPressed(ref bool Handled);
         
@@ -170,11 +170,11 @@ namespace NorroTor
         /// returned to the caller. Both outputs are read after the handler returns, so they must be
         /// assigned before it returns, not later from another callback.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(26)))]
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DiagramDataReference([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute()] string CurrentReference, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.Out()] ref string NewReference, ref bool TemporarySubstitution);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(27)))]
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void LMouseDoubleClick();
         
@@ -182,7 +182,7 @@ namespace NorroTor
         /// These four values describe the visible area of the control. They are passed by value, so
         /// changing them in the handler has no effect on the control.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(28)))]
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ViewableRegion(int XOffset, int YOffset, int Width, int Height);
         
@@ -190,7 +190,7 @@ namespace NorroTor
         /// ItemNumber and FollowingItemNumber are plain ints passed by value. This event alone
         /// carries both ends of a link, so a handler can connect the two items without extra state.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(29)))]
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CompileConvergence(int ItemNumber, int FollowingItemNumber);
     }

@@ -51,7 +51,7 @@ namespace NorroTor
             // A failing HRESULT from the control comes back as an exception. In that case
             // m_ConnectionPoint stays null and the list is not created.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out aConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)aConnectionPoint;
+            m_ConnectionPoint = aConnectionPoint;
             // The list is created only after the connection point is found, so a failed lookup
             // never leaves a list without a connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -262,35 +262,35 @@ namespace NorroTor
       // The explicit nulls and zero match the default values of the fields, so a new sink ignores
       // every event until a delegate is stored.
       this.m_dwCookie = 0;
-      this.m_CompileConvergenceDelegate = (_DDalleTiaEvents_CompileConvergenceEventHandler) null;
-      this.m_SelectionChangedDelegate = (_DDalleTiaEvents_SelectionChangedEventHandler) null;
-      this.m_StepSelectedDelegate = (_DDalleTiaEvents_StepSelectedEventHandler) null;
-      this.m_TransitionSelectedDelegate = (_DDalleTiaEvents_TransitionSelectedEventHandler) null;
-      this.m_ActionSelectedDelegate = (_DDalleTiaEvents_ActionSelectedEventHandler) null;
-      this.m_JumpSelectedDelegate = (_DDalleTiaEvents_JumpSelectedEventHandler) null;
-      this.m_RButtonUpDelegate = (_DDalleTiaEvents_RButtonUpEventHandler) null;
-      this.m_CompileBeforeStepDelegate = (_DDalleTiaEvents_CompileBeforeStepEventHandler) null;
-      this.m_CompileStepDelegate = (_DDalleTiaEvents_CompileStepEventHandler) null;
-      this.m_CompileTransitionDelegate = (_DDalleTiaEvents_CompileTransitionEventHandler) null;
-      this.m_CompileJumpDelegate = (_DDalleTiaEvents_CompileJumpEventHandler) null;
-      this.m_CompileStartDivergenceDelegate = (_DDalleTiaEvents_CompileStartDivergenceEventHandler) null;
-      this.m_CompileEndDivergenceDelegate = (_DDalleTiaEvents_CompileEndDivergenceEventHandler) null;
-      this.m_CompileStartBranchDelegate = (_DDalleTiaEvents_CompileStartBranchEventHandler) null;
-      this.m_CompileEndBranchDelegate = (_DDalleTiaEvents_CompileEndBranchEventHandler) null;
-      this.m_CompileNextBranchDelegate = (_DDalleTiaEvents_CompileNextBranchEventHandler) null;
-      this.m_CompileActionDelegate = (_DDalleTiaEvents_CompileActionEventHandler) null;
-      this.m_CompileBeforeItemDelegate = (_DDalleTiaEvents_CompileBeforeItemEventHandler) null;
-      this.m_CompileFollowedByItemDelegate = (_DDalleTiaEvents_CompileFollowedByItemEventHandler) null;
-      this.m_DiagramActionDataDelegate = (_DDalleTiaEvents_DiagramActionDataEventHandler) null;
-      this.m_CopyStartedDelegate = (_DDalleTiaEvents_CopyStartedEventHandler) null;
-      this.m_CopyDataDelegate = (_DDalleTiaEvents_CopyDataEventHandler) null;
-      this.m_PasteStartedDelegate = (_DDalleTiaEvents_PasteStartedEventHandler) null;
-      this.m_PasteCompleteDelegate = (_DDalleTiaEvents_PasteCompleteEventHandler) null;
-      this.m_DataModifiedDelegate = (_DDalleTiaEvents_DataModifiedEventHandler) null;
-      this.m_TabPressedDelegate = (_DDalleTiaEvents_TabPressedEventHandler) null;
-      this.m_DiagramDataReferenceDelegate = (_DDalleTiaEvents_DiagramDataReferenceEventHandler) null;
-      this.m_LMouseDoubleClickDelegate = (_DDalleTiaEvents_LMouseDoubleClickEventHandler) null;
-      this.m_ViewableRegionDelegate = (_DDalleTiaEvents_ViewableRegionEventHandler) null;
+      this.m_CompileConvergenceDelegate = null;
+      this.m_SelectionChangedDelegate = null;
+      this.m_StepSelectedDelegate = null;
+      this.m_TransitionSelectedDelegate = null;
+      this.m_ActionSelectedDelegate = null;
+      this.m_JumpSelectedDelegate = null;
+      this.m_RButtonUpDelegate = null;
+      this.m_CompileBeforeStepDelegate = null;
+      this.m_CompileStepDelegate = null;
+      this.m_CompileTransitionDelegate = null;
+      this.m_CompileJumpDelegate = null;
+      this.m_CompileStartDivergenceDelegate = null;
+      this.m_CompileEndDivergenceDelegate = null;
+      this.m_CompileStartBranchDelegate = null;
+      this.m_CompileEndBranchDelegate = null;
+      this.m_CompileNextBranchDelegate = null;
+      this.m_CompileActionDelegate = null;
+      this.m_CompileBeforeItemDelegate = null;
+      this.m_CompileFollowedByItemDelegate = null;
+      this.m_DiagramActionDataDelegate = null;
+      this.m_CopyStartedDelegate = null;
+      this.m_CopyDataDelegate = null;
+      this.m_PasteStartedDelegate = null;
+      this.m_PasteCompleteDelegate = null;
+      this.m_DataModifiedDelegate = null;
+      this.m_TabPressedDelegate = null;
+      this.m_DiagramDataReferenceDelegate = null;
+      this.m_LMouseDoubleClickDelegate = null;
+      this.m_ViewableRegionDelegate = null;
     }
   }
 }
