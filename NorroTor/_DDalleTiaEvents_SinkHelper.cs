@@ -50,12 +50,12 @@ namespace NorroTor
     public _DDalleTiaEvents_LMouseDoubleClickEventHandler m_LMouseDoubleClickDelegate;
     public _DDalleTiaEvents_ViewableRegionEventHandler m_ViewableRegionDelegate;
 
-    public void CompileConvergence(int id, int order)
+    public void CompileConvergence(int itemNumber, int followingItemNumber)
     {
       // Every event method has the same guard. If no handler is stored, the method returns without
       // doing anything, so raising an event with no subscriber is never an error.
       if (this.m_CompileConvergenceDelegate == null) return;
-      this.m_CompileConvergenceDelegate(id, order);
+      this.m_CompileConvergenceDelegate(itemNumber, followingItemNumber);
     }
 
     public void SelectionChanged()
@@ -64,10 +64,10 @@ namespace NorroTor
       this.m_SelectionChangedDelegate();
     }
 
-    public void StepSelected(string stepName, int stepCount)
+    public void StepSelected(string mainActionName, int number)
     {
       if (this.m_StepSelectedDelegate == null) return;
-      this.m_StepSelectedDelegate(stepName, stepCount);
+      this.m_StepSelectedDelegate(mainActionName, number);
     }
 
     public void TransitionSelected(string transitionName)
@@ -82,10 +82,10 @@ namespace NorroTor
       this.m_ActionSelectedDelegate(actionType, actionName);
     }
 
-    public void JumpSelected(int stepCount, string label)
+    public void JumpSelected(int jumpStep, string dataKey)
     {
       if (this.m_JumpSelectedDelegate == null) return;
-      this.m_JumpSelectedDelegate(stepCount, label);
+      this.m_JumpSelectedDelegate(jumpStep, dataKey);
     }
 
     /// <summary>
@@ -97,22 +97,22 @@ namespace NorroTor
       this.m_RButtonUpDelegate(ScreenX, ScreenY);
     }
 
-    public void CompileBeforeStep(string label, int labelCount, int diaOrder)
+    public void CompileBeforeStep(string mainActionName, int number, int hasEntryActions)
     {
       if (this.m_CompileBeforeStepDelegate == null) return;
-      this.m_CompileBeforeStepDelegate(label, labelCount, diaOrder);
+      this.m_CompileBeforeStepDelegate(mainActionName, number, hasEntryActions);
     }
 
-    public void CompileStep(string stepName, int stepCount, string actions)
+    public void CompileStep(string mainActionName, int number, string mainActionData)
     {
       if (this.m_CompileStepDelegate == null) return;
-      this.m_CompileStepDelegate(stepName, stepCount, actions);
+      this.m_CompileStepDelegate(mainActionName, number, mainActionData);
     }
 
-    public void CompileTransition(string name, string condition)
+    public void CompileTransition(string name, string data)
     {
       if (this.m_CompileTransitionDelegate == null) return;
-      this.m_CompileTransitionDelegate(name, condition);
+      this.m_CompileTransitionDelegate(name, data);
     }
 
     /// <summary>
@@ -140,10 +140,10 @@ namespace NorroTor
       this.m_CompileEndDivergenceDelegate();
     }
 
-    public void CompileStartBranch(string condition, string name)
+    public void CompileStartBranch(string transitionName, string transitionData)
     {
       if (this.m_CompileStartBranchDelegate == null) return;
-      this.m_CompileStartBranchDelegate(condition, name);
+      this.m_CompileStartBranchDelegate(transitionName, transitionData);
     }
 
     public void CompileEndBranch()
@@ -152,39 +152,39 @@ namespace NorroTor
       this.m_CompileEndBranchDelegate();
     }
 
-    public void CompileNextBranch(string condition, string name)
+    public void CompileNextBranch(string transitionName, string transitionData)
     {
       if (this.m_CompileNextBranchDelegate == null) return;
-      this.m_CompileNextBranchDelegate(condition, name);
+      this.m_CompileNextBranchDelegate(transitionName, transitionData);
     }
 
-    public void CompileAction(string type, string name, string function)
+    public void CompileAction(string actionType, string actionName, string actionData)
     {
       if (this.m_CompileActionDelegate == null) return;
-      this.m_CompileActionDelegate(type, name, function);
+      this.m_CompileActionDelegate(actionType, actionName, actionData);
     }
 
-    public void CompileBeforeItem(int diaID)
+    public void CompileBeforeItem(int number)
     {
       if (this.m_CompileBeforeItemDelegate == null) return;
-      this.m_CompileBeforeItemDelegate(diaID);
+      this.m_CompileBeforeItemDelegate(number);
     }
 
-    public void CompileFollowedByItem(int diaID)
+    public void CompileFollowedByItem(int number)
     {
       if (this.m_CompileFollowedByItemDelegate == null) return;
-      this.m_CompileFollowedByItemDelegate(diaID);
+      this.m_CompileFollowedByItemDelegate(number);
     }
 
     /// <summary>
-    /// The function string is passed by reference. A handler may replace it, and the caller sees
+    /// The newActionData string is passed by reference. A handler may replace it, and the caller sees
     /// the new value. With no handler, the value passed in comes back unchanged.
     /// </summary>
-    public void DiagramActionData(string type, ref string function)
+    public void DiagramActionData(string currentActionData, ref string newActionData)
     {
-      // With no delegate stored, function is left as it was passed in.
+      // With no delegate stored, newActionData is left as it was passed in.
       if (this.m_DiagramActionDataDelegate == null) return;
-      this.m_DiagramActionDataDelegate(type, ref function);
+      this.m_DiagramActionDataDelegate(currentActionData, ref newActionData);
     }
 
     public void CopyStarted()
@@ -193,10 +193,10 @@ namespace NorroTor
       this.m_CopyStartedDelegate();
     }
 
-    public void CopyData(string objectTags)
+    public void CopyData(string diagramData)
     {
       if (this.m_CopyDataDelegate == null) return;
-      this.m_CopyDataDelegate(objectTags);
+      this.m_CopyDataDelegate(diagramData);
     }
 
     public void PasteStarted()
@@ -218,23 +218,23 @@ namespace NorroTor
     }
 
     /// <summary>
-    /// Handlers can change passOn, and the change reaches the caller through the ref argument. With
-    /// no handler, passOn keeps the value the caller supplied.
+    /// Handlers can change handled, and the change reaches the caller through the ref argument. With
+    /// no handler, handled keeps the value the caller supplied.
     /// </summary>
-    public void TabPressed(ref bool passOn)
+    public void TabPressed(ref bool handled)
     {
       if (this.m_TabPressedDelegate == null) return;
-      this.m_TabPressedDelegate(ref passOn);
+      this.m_TabPressedDelegate(ref handled);
     }
 
     /// <summary>
-    /// Both flowObject and currentItem are ref arguments, so a handler can rewrite either one. With
+    /// Both newReference and temporarySubstitution are ref arguments, so a handler can rewrite either one. With
     /// no handler, both come back exactly as they went in.
     /// </summary>
-    public void DiagramDataReference(string type, ref string flowObject, ref bool currentItem)
+    public void DiagramDataReference(string currentReference, ref string newReference, ref bool temporarySubstitution)
     {
       if (this.m_DiagramDataReferenceDelegate == null) return;
-      this.m_DiagramDataReferenceDelegate(type, ref flowObject, ref currentItem);
+      this.m_DiagramDataReferenceDelegate(currentReference, ref newReference, ref temporarySubstitution);
     }
 
     public void LMouseDoubleClick()
