@@ -6,7 +6,7 @@ namespace FenteVio {
     /// by declaration order. Inserting, removing or reordering a method shifts every later slot and
     /// calls the wrong server entry. The DispIds only matter for late-bound calls.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("7A7C8B01-48C6-45A1-8E60-0A8C4BABD9D1")]
     [ComImport]
     public interface IBelsaRix {
