@@ -36,7 +36,7 @@ namespace LEDLib
 			// The connection point is looked up by the event interface's IID and later receives
 			// the sink advises.
 			m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_DLedEvents , out pCP);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			// The sink list exists only after Init runs; until then it is null.
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		} 
