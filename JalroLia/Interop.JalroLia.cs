@@ -18,7 +18,7 @@ namespace JalroLia {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             System.Guid tmp_guid = new System.Guid(new byte[] {0x8E,0x72,0x4A,0xFF,0xF5,0x3B,0xD6,0x43,0x91,0x2D,0xED,0x64,0x9A,0x95,0xB7,0x6B});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // Init always starts with an empty sink list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
