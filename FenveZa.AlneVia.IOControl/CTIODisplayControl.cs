@@ -75,7 +75,7 @@ namespace FenveZa.AlneVia.IOControl
         /// List of terminals which are retrieved from the parameters in the CTControl Lib 
         /// dll. There should be a total of 26 of these terminals (digital, analog, and buttons/relays)        
         /// </summary>
-        private List<Terminal> mTerminal = new List<Terminal>();
+        private List<Terminal> mTerminals = new List<Terminal>();
 
         /// <summary>
         /// Integer holding the font size for the detailed item control
@@ -173,7 +173,7 @@ namespace FenveZa.AlneVia.IOControl
         private void AddIOParametersToLoop()
         {
             //iterate through all the terminals in the extracted list
-            foreach (Terminal term in mTerminal)
+            foreach (Terminal term in mTerminals)
             {
                 // The terminal's own parameter, which holds its destination, is always polled.
                 // Each related parameter below is added only when both its menu and parameter are
@@ -273,18 +273,18 @@ namespace FenveZa.AlneVia.IOControl
 
             // An entry without a colon throws IndexOutOfRangeException. Convert.ToDecimal parses
             // with the current culture's number format.
-            foreach (string p in parameters)
+            foreach (string entry in parameters)
             {
-                string[] mml = p.Split(':');
-                decimal value = Convert.ToDecimal(mml[1]);
+                string[] keyValue = entry.Split(':');
+                decimal value = Convert.ToDecimal(keyValue[1]);
 
-                int p1 = 0, m1 = 0;
+                int entryParam = 0, entryMenu = 0;
                 // Remainder gives the parameter, and the cast truncates the quotient to the menu.
                 // For 507: 507 % 100 = 7, and 5.07 becomes 5.
-                p1 = (int)decimal.Remainder(Convert.ToDecimal(mml[0]), 100);
-                m1 = (int)decimal.Divide(Convert.ToDecimal(mml[0]), 100);
+                entryParam = (int)decimal.Remainder(Convert.ToDecimal(keyValue[0]), 100);
+                entryMenu = (int)decimal.Divide(Convert.ToDecimal(keyValue[0]), 100);
 
-                if (menu == m1 && param == p1)
+                if (menu == entryMenu && param == entryParam)
                 {
                     return value;
                 }
@@ -304,7 +304,7 @@ namespace FenveZa.AlneVia.IOControl
         private List<Terminal> GetTerminalsCollection(string IOString)
         {
             //extract the initial array of parameters from the string split by char ':'
-            string[] p1 = IOString.Split(':');
+            string[] entries = IOString.Split(':');
             // The IO string is a colon-separated list of "key,type " entries. The key is menu *
             // 100 + parameter, and the type code carries a trailing space.
             List<Terminal> terms = new List<Terminal>();
@@ -313,22 +313,22 @@ namespace FenveZa.AlneVia.IOControl
             TerminalType tType = TerminalType.None;            
             decimal InOutData, ModeData, PreProcData, InvertData;            
             
-            foreach (string p2 in p1)
+            foreach (string entry in entries)
             {
                 //extract the second array of parameters, which are comma seperated
-                string[] p3 = p2.Split(',');
+                string[] fields = entry.Split(',');
 
                  //convert this decimal mmmmmmpp
-                decimal y = Convert.ToDecimal(p3[0]);
+                decimal key = Convert.ToDecimal(fields[0]);
 
                 //Now decode it into menu/parameter
-                int menu = (int)decimal.Divide(y, 100);
+                int menu = (int)decimal.Divide(key, 100);
                 // For 815: menu = 8 after truncating 8.15, and param = 15.
-                int param = (int)decimal.Remainder(y, 100);
+                int param = (int)decimal.Remainder(key, 100);
 
                 // Discover the type of terminal at this point and set the type variable
                 // e.g. Analogue, Digital or Button or Relay
-                switch (p3[1])
+                switch (fields[1])
                 {
                     case ("A "):
                         tType = TerminalType.Analog;
@@ -359,18 +359,18 @@ namespace FenveZa.AlneVia.IOControl
                     new AlneViaInterop.ParameterData(menu, param);
                 
                 // The terminal's own parameter holds its destination as menu.parameter. For 10.33,
-                // z = 1033, giving menu 10 and parameter 33. A value of 10.3 gives parameter 30.
+                // destKey = 1033, giving menu 10 and parameter 33. A value of 10.3 gives parameter 30.
                 mDrive.ReadParameter(ref data_dest);
 
                 //convert this decimal mmmmmmpp
-                decimal z = (Convert.ToDecimal(data_dest.Value)) * 100;
+                decimal destKey = (Convert.ToDecimal(data_dest.Value)) * 100;
                 
                 //Now decode it into menu/parameter
                 int menu_d = 
-                    (int)decimal.Divide(z, 100);
+                    (int)decimal.Divide(destKey, 100);
                 
                 int param_d = 
-                    (int)decimal.Remainder(z, 100);
+                    (int)decimal.Remainder(destKey, 100);
 
                 term.mDestinationParam.Menu = menu_d;
                 term.mDestinationParam.Parameter = param_d;
@@ -404,7 +404,7 @@ namespace FenveZa.AlneVia.IOControl
                     term.mDestinationParam.Description = pInfo_Term.Caption;
 
                     //read the value of Destination Paramter
-                    int a;
+                    int decimalPlaces;
                     AlneViaInterop.ParamResult results;
 
                     // The destination value comes from the return value. It is stored only when
@@ -413,10 +413,10 @@ namespace FenveZa.AlneVia.IOControl
                                         0,
                                         term.mDestinationParam.Menu,
                                         term.mDestinationParam.Parameter,
-                                        out a, out results);
+                                        out decimalPlaces, out results);
 
                     if (results == AlneViaInterop.ParamResult.OK)
-                        term.mDestinationParam.Value = (double)RetVal;
+                        term.mDestinationParam.Value = RetVal;
 
                     // Only a range of exactly 0 to 1 counts as a bit parameter, which
                     // UpdateControl shows as an LED instead of a number.
@@ -439,14 +439,14 @@ namespace FenveZa.AlneVia.IOControl
                 if (InOutData != 0)
                 {
                     //mmpp
-                    int m1 = (int)decimal.Remainder(InOutData, 100);
+                    int linkedParam = (int)decimal.Remainder(InOutData, 100);
                     // The first constructor argument is the quotient and the second is the
                     // remainder. 1234 gives 12 and 34. The same split is used for the mode,
                     // pre-process and invert entries.
-                    int p11 = (int)decimal.Divide(InOutData, 100);
+                    int linkedMenu = (int)decimal.Divide(InOutData, 100);
 
                     //store the data in the terminal object
-                    term.mInOutParam = new Terminal.IOSwitchParam(p11, m1);
+                    term.mInOutParam = new Terminal.IOSwitchParam(linkedMenu, linkedParam);
 
                     //read the value of the input/output switch
                     data_dest =
@@ -466,18 +466,18 @@ namespace FenveZa.AlneVia.IOControl
                 if (ModeData != 0)
                 {
                     //mmpp
-                    int m1 = (int)decimal.Remainder(ModeData, 100);
-                    int p11 = (int)decimal.Divide(ModeData, 100);
+                    int linkedParam = (int)decimal.Remainder(ModeData, 100);
+                    int linkedMenu = (int)decimal.Divide(ModeData, 100);
 
                     //store the data in the terminal object
-                    term.mIOModeParam = new Terminal.IOModeParam(p11, m1);
+                    term.mIOModeParam = new Terminal.IOModeParam(linkedMenu, linkedParam);
 
                     //read the value of the mode parameter
                     data_dest =
                         new AlneViaInterop.ParameterData(term.mIOModeParam.Menu,
                                                         term.mIOModeParam.Parameter);
 
-                    mDrive.ReadParameter(ref data_dest);;                    
+                    mDrive.ReadParameter(ref data_dest);                    
                     // The raw value is cast straight to TerminalMode, so the drive's numbering
                     // must match the enum.
                     term.mIOModeParam.Mode = (TerminalMode)(int)data_dest.Value;                    
@@ -492,20 +492,20 @@ namespace FenveZa.AlneVia.IOControl
                 if (PreProcData != 0)
                 {
                     //mmpp
-                    int m1 = (int)decimal.Remainder(PreProcData, 100);
-                    int p11 = (int)decimal.Divide(PreProcData, 100);
+                    int linkedParam = (int)decimal.Remainder(PreProcData, 100);
+                    int linkedMenu = (int)decimal.Divide(PreProcData, 100);
 
                     //read the value of the pre process parameter
                     data_dest =
-                        new AlneViaInterop.ParameterData(p11, m1);
+                        new AlneViaInterop.ParameterData(linkedMenu, linkedParam);
 
                     // The pre-process value is read once here and then kept current by
                     // OnParameterChange.
                     mDrive.ReadParameter(ref data_dest);
 
                     //store the data in the terminal object
-                    term.mPreProcess = new Terminal.PreProcessParam(p11,
-                                                                    m1,
+                    term.mPreProcess = new Terminal.PreProcessParam(linkedMenu,
+                                                                    linkedParam,
                                                                     data_dest.Value);
                 }
 
@@ -515,19 +515,19 @@ namespace FenveZa.AlneVia.IOControl
                 if (InvertData != 0)
                 {
                     //mmpp
-                    int m1 = (int)decimal.Remainder(InvertData, 100);
-                    int p11 = (int)decimal.Divide(InvertData, 100);
+                    int linkedParam = (int)decimal.Remainder(InvertData, 100);
+                    int linkedMenu = (int)decimal.Divide(InvertData, 100);
 
                     //store the data in the terminal object
                     data_dest =
-                        new AlneViaInterop.ParameterData(p11,
-                                                        m1);
+                        new AlneViaInterop.ParameterData(linkedMenu,
+                                                        linkedParam);
                     mDrive.ReadParameter(ref data_dest);
 
                     // Any non-zero value reads as inverted.
                     term.mInvertParam = new Terminal.DigitalInvertParam(
-                        p11,
-                        m1,
+                        linkedMenu,
+                        linkedParam,
                         Convert.ToBoolean(data_dest.Value));
                 }
 
@@ -539,7 +539,7 @@ namespace FenveZa.AlneVia.IOControl
 
         private void UpdateAllControls()
         {
-            foreach (Terminal term in mTerminal)
+            foreach (Terminal term in mTerminals)
             {
                 term.Display.UpdateControl();
                 // Refresh forces an immediate repaint rather than waiting for the next paint
@@ -620,7 +620,7 @@ namespace FenveZa.AlneVia.IOControl
             mApp = App;
             // mDrive must be stored before parsing, because building the collection reads from the
             // drive.
-            mTerminal = GetTerminalsCollection(mDriveIOParameters);
+            mTerminals = GetTerminalsCollection(mDriveIOParameters);
 
             //add the parameters to the loop
             AddIOParametersToLoop();
@@ -629,26 +629,26 @@ namespace FenveZa.AlneVia.IOControl
             DetailedFlowLayout.Controls.Add(DisplayLab(TerminalType.Digital));
 
             //Add all digital terminals
-            foreach (Terminal i in mTerminal)
-                if(i.mType == TerminalType.Digital)
-                    DetailedFlowLayout.Controls.Add(i.Display);
+            foreach (Terminal term in mTerminals)
+                if(term.mType == TerminalType.Digital)
+                    DetailedFlowLayout.Controls.Add(term.Display);
 
             //Create Label for Analog Terminals
             DetailedFlowLayout.Controls.Add(DisplayLab(TerminalType.Analog));
 
             //Add all analog terminals
-            foreach (Terminal i in mTerminal)
-                if (i.mType == TerminalType.Analog)
-                    DetailedFlowLayout.Controls.Add(i.Display);
+            foreach (Terminal term in mTerminals)
+                if (term.mType == TerminalType.Analog)
+                    DetailedFlowLayout.Controls.Add(term.Display);
 
             //Create label for buttons and relays
             DetailedFlowLayout.Controls.Add(DisplayLab(TerminalType.Button));
 
             //Add all buttons and relays
-            foreach (Terminal i in mTerminal)
-                if (i.mType == TerminalType.Button ||
-                    i.mType == TerminalType.Relay)
-                    DetailedFlowLayout.Controls.Add(i.Display);
+            foreach (Terminal term in mTerminals)
+                if (term.mType == TerminalType.Button ||
+                    term.mType == TerminalType.Relay)
+                    DetailedFlowLayout.Controls.Add(term.Display);
 
             //Update the controls
             UpdateAllControls();
@@ -695,12 +695,12 @@ namespace FenveZa.AlneVia.IOControl
         {
             //Check that the parameter being updated is one of the terminals
             //parameters
-            for (int i = 0; i < mTerminal.Count; i++)
+            for (int i = 0; i < mTerminals.Count; i++)
             {
                 // Within one terminal, the checks are else-if, so only the first match applies, in
                 // this order: own parameter, switch, mode, destination, invert, pre-process. Other
                 // terminals are still checked.
-                Terminal term = mTerminal[i];
+                Terminal term = mTerminals[i];
 
                 //Is the change for the terminal itself
                 if (term.Menu == Menu && term.Parameter == Parameter)
@@ -711,16 +711,16 @@ namespace FenveZa.AlneVia.IOControl
                                                       term.mDestinationParam.Parameter);
 
                     //convert this decimal mmmmmmpp
-                    decimal z = (Convert.ToDecimal(Value)) * 100;
+                    decimal destKey = (Convert.ToDecimal(Value)) * 100;
 
                     //Now decode it into menu/parameter
                     int param_d =
-                        (int)decimal.Remainder(z, 100);
+                        (int)decimal.Remainder(destKey, 100);
 
                     // The old destination is dropped from the loop first. The new one is decoded
                     // the same way as at load: 12.05 gives menu 12, parameter 5.
                     int menu_d =
-                        (int)decimal.Divide(z, 100);
+                        (int)decimal.Divide(destKey, 100);
 
                     term.mDestinationParam.Menu = menu_d;
                     term.mDestinationParam.Parameter = param_d;
@@ -789,9 +789,8 @@ namespace FenveZa.AlneVia.IOControl
                 {
                     //Store the data and update the control
                     
-                    bool b = (Value == 0) ? false : true;
                     // Any non-zero value reads as inverted.
-                    term.mInvertParam.Inverted = b;
+                    term.mInvertParam.Inverted = (Value == 0) ? false : true;
                     term.Display.UpdateControl();
                 }
                 else if (term.mPreProcess.Menu == Menu && term.mPreProcess.Parameter == Parameter)
@@ -802,7 +801,7 @@ namespace FenveZa.AlneVia.IOControl
                 }
                 
                 //Restore the collection
-                mTerminal[i] = term;
+                mTerminals[i] = term;
             }
         }
 
