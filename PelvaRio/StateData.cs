@@ -115,13 +115,13 @@ namespace PelvaRio
             {
                 // Record that we've done our job to the registry
                 string key = "Software\\" + CompanyName + "\\" + AlneViaName + "\\ProjectMigrator";
-                Microsoft.Win32.RegistryKey hklm = Microsoft.Win32.Registry.CurrentUser;
+                Microsoft.Win32.RegistryKey regKey = Microsoft.Win32.Registry.CurrentUser;
                 // CreateSubKey can return null; then nothing is recorded.
-                hklm = hklm.CreateSubKey(key);
-                if (hklm != null)
+                regKey = regKey.CreateSubKey(key);
+                if (regKey != null)
                 {
-                    hklm.SetValue("Completed", (int)1, Microsoft.Win32.RegistryValueKind.DWord);
-                    hklm.Close();
+                    regKey.SetValue("Completed", 1, Microsoft.Win32.RegistryValueKind.DWord);
+                    regKey.Close();
                 }
 
                 
