@@ -362,15 +362,15 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             {
                 MessageBox.Show(Properties.Resources.CommsError);
             }
-            mCommsPars.Protocol = (enmKnProtocols)2;
+            mCommsPars.Protocol = enmKnProtocols.KN_PROTOCOL_ANSI;
 
             if (CB_BaudRate.SelectedIndex == 0)
             {
-                mCommsPars.BaudRate = (enmKnBaudRates)10;
+                mCommsPars.BaudRate = enmKnBaudRates.KN_BAUD_4800;
             }
             else
             {
-                mCommsPars.BaudRate = (enmKnBaudRates)9;
+                mCommsPars.BaudRate = enmKnBaudRates.KN_BAUD_9600;
             }
 
             // Port is the list index plus one. With no selection, the port keeps the value from
