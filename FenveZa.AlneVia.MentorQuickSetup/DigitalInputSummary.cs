@@ -17,7 +17,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
             // The warning image is taken from the system icon at run time rather than from the
             // designer resources.
-            pictureBoxWarning.Image = (Image)SystemIcons.Exclamation.ToBitmap();
+            pictureBoxWarning.Image = SystemIcons.Exclamation.ToBitmap();
         }
 
         /// <summary>

@@ -474,7 +474,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     precision = parameterInfo.DecimalPlaces;
 
                     writeVal = mSourceData[i].NewValue;
-                    mDrive.WriteParameter(0, (int)(mSourceData[i].Destination / 100), (int)(mSourceData[i].Destination % 100), writeVal, precision);
+                    mDrive.WriteParameter(0, mSourceData[i].Destination / 100, mSourceData[i].Destination % 100, writeVal, precision);
 
                 }
             }

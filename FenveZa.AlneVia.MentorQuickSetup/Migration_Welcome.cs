@@ -523,8 +523,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 while (this.panelOffline.Width > 0)
                 {
                     // For example, a 300x120 panel loses 50x20 per step and is gone after 6 steps.
-                    this.panelOffline.Width -= (int)(iInitialWidth / 6);
-                    this.panelOffline.Height -= (int)(iInitialHeight / 6);
+                    this.panelOffline.Width -= iInitialWidth / 6;
+                    this.panelOffline.Height -= iInitialHeight / 6;
                     this.panelOffline.Location = new Point((point.X + iInitialWidth) - this.panelOffline.Width, point.Y);
                     // The loop blocks the UI thread, so each step must be painted synchronously to
                     // be seen.
@@ -566,7 +566,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     {
                         // The last step snaps to full size instead of overshooting. For a width of
                         // 200 the steps are 33 pixels, reaching 198, and then it snaps to 200.
-                        if (this.panelOffline.Width + (int)(iInitialWidth / 6) > iInitialWidth)
+                        if (this.panelOffline.Width + iInitialWidth / 6 > iInitialWidth)
                         {
                             this.panelOffline.Location = point;
                             this.panelOffline.Width = iInitialWidth;
@@ -574,8 +574,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         }
                         else
                         {
-                            this.panelOffline.Width += (int)(iInitialWidth / 6);
-                            this.panelOffline.Height += (int)(iInitialHeight / 6);
+                            this.panelOffline.Width += iInitialWidth / 6;
+                            this.panelOffline.Height += iInitialHeight / 6;
                             this.panelOffline.Location = new Point((point.X + iInitialWidth) - this.panelOffline.Width, point.Y);
                         }
                         this.Refresh();

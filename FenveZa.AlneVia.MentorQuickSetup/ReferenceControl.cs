@@ -632,7 +632,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 PreventDigIOConflict(6.39);
                 PreventDigIOConflict(10.33);
 
-                Write(6, 4, (double)4); // Pr 6.04 Activate Digital Control Mode Type
+                Write(6, 4, 4.0); // Pr 6.04 Activate Digital Control Mode Type
                 // Set when the run selection has already put 6.39 on 8.22, so that the allocator
                 // below does not overwrite Dig1.
                 bool preClaimedDig1G1 = false;
@@ -671,27 +671,27 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 switch (m_preset_setup_page.PresetPower)
                 {
                     case 0: { 
-                        Write(8, 24, (double)IOAllocate(false,null));
-                        Write(8, 25, (double)IOAllocate(false,null));
-                        Write(8, 26, (double)IOAllocate(false,null));
+                        Write(8, 24, IOAllocate(false,null));
+                        Write(8, 25, IOAllocate(false,null));
+                        Write(8, 26, IOAllocate(false,null));
                         break;
                     }
                     case 1:{ 
-                        Write(8, 24, (double)1.45);
-                        Write(8, 25, (double)IOAllocate(false,null));
-                        Write(8, 26, (double)IOAllocate(false,null));
+                        Write(8, 24, 1.45);
+                        Write(8, 25, IOAllocate(false,null));
+                        Write(8, 26, IOAllocate(false,null));
                         break;
                     }
                     case 2: {
-                        Write(8, 24, (double)1.45);
-                        Write(8, 25, (double)1.46);
-                        Write(8, 26, (double)IOAllocate(false,null));
+                        Write(8, 24, 1.45);
+                        Write(8, 25, 1.46);
+                        Write(8, 26, IOAllocate(false,null));
                         break;
                     }
                     case 3: {
-                        Write(8, 24, (double)1.45);
-                        Write(8, 25, (double)1.46);
-                        Write(8, 26, (double)1.47);
+                        Write(8, 24, 1.45);
+                        Write(8, 25, 1.46);
+                        Write(8, 26, 1.47);
                         break;
                     }
                     default:
@@ -1918,58 +1918,58 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             Read(8, 21, ref value);
             if (value == testParam)
         {
-                Write(8, 21, (double)0);
-                Write(8, 11, (double)0);
+                Write(8, 21, 0.0);
+                Write(8, 11, 0.0);
             }
             Read(8, 22, ref value);
             if (value == testParam)
             {
-                Write(8, 22, (double)0);
-                Write(8, 12, (double)0);
+                Write(8, 22, 0.0);
+                Write(8, 12, 0.0);
             }
             Read(8, 23, ref value);
             if (value == testParam)
             {
-                Write(8, 23, (double)0);
-                Write(8, 13, (double)0);
+                Write(8, 23, 0.0);
+                Write(8, 13, 0.0);
             }
             Read(8, 24, ref value);
             if (value == testParam)
             {
-                Write(8, 24, (double)0);
-                Write(8, 14, (double)0);
+                Write(8, 24, 0.0);
+                Write(8, 14, 0.0);
             }
             Read(8, 25, ref value);
             if (value == testParam)
             {
-                Write(8, 25, (double)0);
-                Write(8, 15, (double)0);
+                Write(8, 25, 0.0);
+                Write(8, 15, 0.0);
             }
             Read(8, 26, ref value);
             if (value == testParam)
             {
-                Write(8, 26, (double)0);
-                Write(8, 16, (double)0);
+                Write(8, 26, 0.0);
+                Write(8, 16, 0.0);
             }
             Read(12, 7, ref value);
             if (value == testParam)
             {
-                Write(12, 7, (double)0);
+                Write(12, 7, 0.0);
             }
             Read(12, 11, ref value);
             if (value == testParam)
             {
-                Write(12, 11, (double)0);
+                Write(12, 11, 0.0);
             }
             Read(12, 27, ref value);
             if (value == testParam)
             {
-                Write(12, 27, (double)0);
+                Write(12, 27, 0.0);
             }
             Read(12, 31, ref value);
             if (value == testParam)
             {
-                Write(12, 31, (double)0);
+                Write(12, 31, 0.0);
             }
         }
 
