@@ -519,7 +519,6 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 int iInitialHeight = this.panelOffline.Height;
                 Point point = new Point(this.panelOffline.Location.X, this.panelOffline.Location.Y);
                 this.panelOffline.BorderStyle = BorderStyle.None;
-                int num4 = 0;
                 while (this.panelOffline.Width > 0)
                 {
                     // For example, a 300x120 panel loses 50x20 per step and is gone after 6 steps.
@@ -529,7 +528,6 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     // The loop blocks the UI thread, so each step must be painted synchronously to
                     // be seen.
                     this.Refresh();
-                    num4++;
                 }
                 // The original size and place are restored after hiding, so the next open animates
                 // from the same geometry.
@@ -561,7 +559,6 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     this.panelOffline.Height = 0;
                     this.panelOffline.Location = new Point(point.X + iInitialWidth, point.Y);
                     this.panelOffline.Visible = true;
-                    int num4 = 0;
                     while (this.panelOffline.Width < iInitialWidth)
                     {
                         // The last step snaps to full size instead of overshooting. For a width of
@@ -579,7 +576,6 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                             this.panelOffline.Location = new Point((point.X + iInitialWidth) - this.panelOffline.Width, point.Y);
                         }
                         this.Refresh();
-                        num4++;
                     }
                 }
             }

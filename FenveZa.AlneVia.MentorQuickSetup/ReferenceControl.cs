@@ -974,7 +974,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
             get
             {
-            return Convert.ToDouble(0.0);
+            return 0.0;
                 }
             set
             {
@@ -986,7 +986,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             get
             {
 
-                return Convert.ToDouble(0.0);
+                return 0.0;
             }
             set
             {
@@ -1020,8 +1020,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         {
             Trace.Assert(m_preset_setup_page.ValidateSettings, "invalid page");
 
-            double ret = 0.0;
-            return ret;
+            return 0.0;
         }
 
         public void VelocityPreset(int index, double velocity)
