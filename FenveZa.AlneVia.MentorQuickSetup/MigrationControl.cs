@@ -14,8 +14,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
     {
         #region Enumerations
         /// <summary>
-        /// These values are the sub-page numbers used by SubPageList, by ShowSubPage(1) and
-        /// ShowSubPage(2), and by the page_number == 1 check.
+        /// These values are the sub-page numbers used by SubPageList and ShowSubPage.
         /// </summary>
         public enum Pages : int
         {
@@ -800,7 +799,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 QS_Manager.SubPage = m_active_page;
 
                 // On the welcome page, Next stays disabled here.
-                if (page_number == 1)
+                if (page_number == (int)Pages.Welcome)
                     NextEnabled(false);
             }
 
@@ -1121,7 +1120,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         case Pages.Welcome:
                             //first read the data and process the data
                             m_migration_process_page.OnRefreshParameters();
-                            ((IQSPage)this).ShowSubPage(2);
+                            ((IQSPage)this).ShowSubPage((int)Pages.Process);
                             break;
                         case Pages.Process:
                             m_migration_process_page.OnRefreshParameters();
@@ -1150,7 +1149,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 {
                     case Pages.Process:
                         {
-                            ((IQSPage)this).ShowSubPage(1);
+                            ((IQSPage)this).ShowSubPage((int)Pages.Welcome);
                         }
                         break;
 
