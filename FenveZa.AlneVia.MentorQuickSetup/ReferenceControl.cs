@@ -319,16 +319,16 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         Drive.GoOffline();
                     }
                     bool preg;
-                    double maxspd, preval1;
+                    double maxspd, minspd;
                     ParameterInfo pjog;
 
                     preg = ReadBool(1, 8); // Pr 1.08
                     maxspd = ReadDouble(1, 6); // Pr 1.06
-                    preval1 = ReadDouble(1, 7); // Pr 1.07
+                    minspd = ReadDouble(1, 7); // Pr 1.07
                     // When 1.08 is set, the limit is the larger of 1.06 and the magnitude of 1.07.
                     // Otherwise 1.06 alone is used. For example, 1.06 = 1500 and 1.07 = -1800 give
                     // 1800 when 1.08 is set, and 1500 when it is not.
-                    m_preset_setup_page.MAX_SPEED_REF = (preg)?Math.Max(maxspd, Math.Abs(preval1)):maxspd;
+                    m_preset_setup_page.MAX_SPEED_REF = (preg)?Math.Max(maxspd, Math.Abs(minspd)):maxspd;
 
                     m_preset_setup_page.JogValue = ReadDouble(1, 5); // Pr 1.05
                     pjog = new ParameterInfo(1, 5);
@@ -1116,8 +1116,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     }
                     else
                     {
-                        bool jogu = false;
-                        bool resetu = false;
+                        bool jogRevUsed = false;
+                        bool resetUsed = false;
 
                         if (m_analogue_input_setup_page.LocRemUsed)
                         {
@@ -1125,7 +1125,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         }
                         else if (m_analogue_input_setup_page.JogRevUsed)
                         {
-                            jogu = true;
+                            jogRevUsed = true;
                             digInputsData.dig5.set(true, (m_analogue_input_setup_page.LatchedInp) ? ContactForm.LatchedRO : ContactForm.Unlatched, Properties.Resources.RefsSummary_JR);
                         }
                         else
@@ -1143,12 +1143,12 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         }
                         else if (m_analogue_input_setup_page.ResetUsed)
                         {
-                            resetu = true;
+                            resetUsed = true;
                             digInputsData.dig2.set(true, ContactForm.Unlatched, Properties.Resources.RefsSummary_rst);
                     }
-                        else if (!jogu && m_analogue_input_setup_page.JogRevUsed)
+                        else if (!jogRevUsed && m_analogue_input_setup_page.JogRevUsed)
                         {
-                            jogu = true;
+                            jogRevUsed = true;
                             digInputsData.dig2.set(true, ContactForm.Unlatched, Properties.Resources.RefsSummary_JR);
                 }
                 else
@@ -1182,14 +1182,14 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         {
                             digInputsData.dig6.set(true, (m_analogue_input_setup_page.LatchedInp) ? ContactForm.LatchedRO : ContactForm.Unlatched, Properties.Resources.RefsSummary_JF);
                         }
-                        else if (!resetu && m_analogue_input_setup_page.ResetUsed)
+                        else if (!resetUsed && m_analogue_input_setup_page.ResetUsed)
                         {
                             digInputsData.dig6.set(true, (m_analogue_input_setup_page.LatchedInp) ? ContactForm.LatchedRO : ContactForm.Unlatched, Properties.Resources.RefsSummary_rst);
                 
                         }
-                        else if (!jogu && m_analogue_input_setup_page.JogRevUsed)
+                        else if (!jogRevUsed && m_analogue_input_setup_page.JogRevUsed)
                         {
-                            jogu = true;
+                            jogRevUsed = true;
                             digInputsData.dig6.set(true, (m_analogue_input_setup_page.LatchedInp) ? ContactForm.LatchedRO : ContactForm.Unlatched, Properties.Resources.RefsSummary_JR);
         }
         else
