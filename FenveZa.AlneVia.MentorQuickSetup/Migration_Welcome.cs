@@ -362,15 +362,15 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             {
                 MessageBox.Show(Properties.Resources.CommsError);
             }
-            mCommsPars.Protocol = (enmKnProtocols)2;
+            mCommsPars.Protocol = enmKnProtocols.KN_PROTOCOL_ANSI;
 
             if (CB_BaudRate.SelectedIndex == 0)
             {
-                mCommsPars.BaudRate = (enmKnBaudRates)10;
+                mCommsPars.BaudRate = enmKnBaudRates.KN_BAUD_4800;
             }
             else
             {
-                mCommsPars.BaudRate = (enmKnBaudRates)9;
+                mCommsPars.BaudRate = enmKnBaudRates.KN_BAUD_9600;
             }
 
             // Port is the list index plus one. With no selection, the port keeps the value from
@@ -519,17 +519,15 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 int iInitialHeight = this.panelOffline.Height;
                 Point point = new Point(this.panelOffline.Location.X, this.panelOffline.Location.Y);
                 this.panelOffline.BorderStyle = BorderStyle.None;
-                int num4 = 0;
                 while (this.panelOffline.Width > 0)
                 {
                     // For example, a 300x120 panel loses 50x20 per step and is gone after 6 steps.
-                    this.panelOffline.Width -= (int)(iInitialWidth / 6);
-                    this.panelOffline.Height -= (int)(iInitialHeight / 6);
+                    this.panelOffline.Width -= iInitialWidth / 6;
+                    this.panelOffline.Height -= iInitialHeight / 6;
                     this.panelOffline.Location = new Point((point.X + iInitialWidth) - this.panelOffline.Width, point.Y);
                     // The loop blocks the UI thread, so each step must be painted synchronously to
                     // be seen.
                     this.Refresh();
-                    num4++;
                 }
                 // The original size and place are restored after hiding, so the next open animates
                 // from the same geometry.
@@ -561,12 +559,11 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     this.panelOffline.Height = 0;
                     this.panelOffline.Location = new Point(point.X + iInitialWidth, point.Y);
                     this.panelOffline.Visible = true;
-                    int num4 = 0;
                     while (this.panelOffline.Width < iInitialWidth)
                     {
                         // The last step snaps to full size instead of overshooting. For a width of
                         // 200 the steps are 33 pixels, reaching 198, and then it snaps to 200.
-                        if (this.panelOffline.Width + (int)(iInitialWidth / 6) > iInitialWidth)
+                        if (this.panelOffline.Width + iInitialWidth / 6 > iInitialWidth)
                         {
                             this.panelOffline.Location = point;
                             this.panelOffline.Width = iInitialWidth;
@@ -574,12 +571,11 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         }
                         else
                         {
-                            this.panelOffline.Width += (int)(iInitialWidth / 6);
-                            this.panelOffline.Height += (int)(iInitialHeight / 6);
+                            this.panelOffline.Width += iInitialWidth / 6;
+                            this.panelOffline.Height += iInitialHeight / 6;
                             this.panelOffline.Location = new Point((point.X + iInitialWidth) - this.panelOffline.Width, point.Y);
                         }
                         this.Refresh();
-                        num4++;
                     }
                 }
             }

@@ -319,16 +319,16 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         Drive.GoOffline();
                     }
                     bool preg;
-                    double maxspd, preval1;
+                    double maxspd, minspd;
                     ParameterInfo pjog;
 
                     preg = ReadBool(1, 8); // Pr 1.08
                     maxspd = ReadDouble(1, 6); // Pr 1.06
-                    preval1 = ReadDouble(1, 7); // Pr 1.07
+                    minspd = ReadDouble(1, 7); // Pr 1.07
                     // When 1.08 is set, the limit is the larger of 1.06 and the magnitude of 1.07.
                     // Otherwise 1.06 alone is used. For example, 1.06 = 1500 and 1.07 = -1800 give
                     // 1800 when 1.08 is set, and 1500 when it is not.
-                    m_preset_setup_page.MAX_SPEED_REF = (preg)?Math.Max(maxspd, Math.Abs(preval1)):maxspd;
+                    m_preset_setup_page.MAX_SPEED_REF = (preg)?Math.Max(maxspd, Math.Abs(minspd)):maxspd;
 
                     m_preset_setup_page.JogValue = ReadDouble(1, 5); // Pr 1.05
                     pjog = new ParameterInfo(1, 5);
@@ -632,7 +632,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 PreventDigIOConflict(6.39);
                 PreventDigIOConflict(10.33);
 
-                Write(6, 4, (double)4); // Pr 6.04 Activate Digital Control Mode Type
+                Write(6, 4, 4.0); // Pr 6.04 Activate Digital Control Mode Type
                 // Set when the run selection has already put 6.39 on 8.22, so that the allocator
                 // below does not overwrite Dig1.
                 bool preClaimedDig1G1 = false;
@@ -671,27 +671,27 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                 switch (m_preset_setup_page.PresetPower)
                 {
                     case 0: { 
-                        Write(8, 24, (double)IOAllocate(false,null));
-                        Write(8, 25, (double)IOAllocate(false,null));
-                        Write(8, 26, (double)IOAllocate(false,null));
+                        Write(8, 24, IOAllocate(false,null));
+                        Write(8, 25, IOAllocate(false,null));
+                        Write(8, 26, IOAllocate(false,null));
                         break;
                     }
                     case 1:{ 
-                        Write(8, 24, (double)1.45);
-                        Write(8, 25, (double)IOAllocate(false,null));
-                        Write(8, 26, (double)IOAllocate(false,null));
+                        Write(8, 24, 1.45);
+                        Write(8, 25, IOAllocate(false,null));
+                        Write(8, 26, IOAllocate(false,null));
                         break;
                     }
                     case 2: {
-                        Write(8, 24, (double)1.45);
-                        Write(8, 25, (double)1.46);
-                        Write(8, 26, (double)IOAllocate(false,null));
+                        Write(8, 24, 1.45);
+                        Write(8, 25, 1.46);
+                        Write(8, 26, IOAllocate(false,null));
                         break;
                     }
                     case 3: {
-                        Write(8, 24, (double)1.45);
-                        Write(8, 25, (double)1.46);
-                        Write(8, 26, (double)1.47);
+                        Write(8, 24, 1.45);
+                        Write(8, 25, 1.46);
+                        Write(8, 26, 1.47);
                         break;
                     }
                     default:
@@ -974,7 +974,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
 
             get
             {
-            return Convert.ToDouble(0.0);
+            return 0.0;
                 }
             set
             {
@@ -986,7 +986,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             get
             {
 
-                return Convert.ToDouble(0.0);
+                return 0.0;
             }
             set
             {
@@ -1020,8 +1020,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
         {
             Trace.Assert(m_preset_setup_page.ValidateSettings, "invalid page");
 
-            double ret = 0.0;
-            return ret;
+            return 0.0;
         }
 
         public void VelocityPreset(int index, double velocity)
@@ -1117,8 +1116,8 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     }
                     else
                     {
-                        bool jogu = false;
-                        bool resetu = false;
+                        bool jogRevUsed = false;
+                        bool resetUsed = false;
 
                         if (m_analogue_input_setup_page.LocRemUsed)
                         {
@@ -1126,7 +1125,7 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         }
                         else if (m_analogue_input_setup_page.JogRevUsed)
                         {
-                            jogu = true;
+                            jogRevUsed = true;
                             digInputsData.dig5.set(true, (m_analogue_input_setup_page.LatchedInp) ? ContactForm.LatchedRO : ContactForm.Unlatched, Properties.Resources.RefsSummary_JR);
                         }
                         else
@@ -1144,12 +1143,12 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         }
                         else if (m_analogue_input_setup_page.ResetUsed)
                         {
-                            resetu = true;
+                            resetUsed = true;
                             digInputsData.dig2.set(true, ContactForm.Unlatched, Properties.Resources.RefsSummary_rst);
                     }
-                        else if (!jogu && m_analogue_input_setup_page.JogRevUsed)
+                        else if (!jogRevUsed && m_analogue_input_setup_page.JogRevUsed)
                         {
-                            jogu = true;
+                            jogRevUsed = true;
                             digInputsData.dig2.set(true, ContactForm.Unlatched, Properties.Resources.RefsSummary_JR);
                 }
                 else
@@ -1183,14 +1182,14 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                         {
                             digInputsData.dig6.set(true, (m_analogue_input_setup_page.LatchedInp) ? ContactForm.LatchedRO : ContactForm.Unlatched, Properties.Resources.RefsSummary_JF);
                         }
-                        else if (!resetu && m_analogue_input_setup_page.ResetUsed)
+                        else if (!resetUsed && m_analogue_input_setup_page.ResetUsed)
                         {
                             digInputsData.dig6.set(true, (m_analogue_input_setup_page.LatchedInp) ? ContactForm.LatchedRO : ContactForm.Unlatched, Properties.Resources.RefsSummary_rst);
                 
                         }
-                        else if (!jogu && m_analogue_input_setup_page.JogRevUsed)
+                        else if (!jogRevUsed && m_analogue_input_setup_page.JogRevUsed)
                         {
-                            jogu = true;
+                            jogRevUsed = true;
                             digInputsData.dig6.set(true, (m_analogue_input_setup_page.LatchedInp) ? ContactForm.LatchedRO : ContactForm.Unlatched, Properties.Resources.RefsSummary_JR);
         }
         else
@@ -1918,58 +1917,58 @@ namespace FenveZa.AlneVia.MentorQuickSetup
             Read(8, 21, ref value);
             if (value == testParam)
         {
-                Write(8, 21, (double)0);
-                Write(8, 11, (double)0);
+                Write(8, 21, 0.0);
+                Write(8, 11, 0.0);
             }
             Read(8, 22, ref value);
             if (value == testParam)
             {
-                Write(8, 22, (double)0);
-                Write(8, 12, (double)0);
+                Write(8, 22, 0.0);
+                Write(8, 12, 0.0);
             }
             Read(8, 23, ref value);
             if (value == testParam)
             {
-                Write(8, 23, (double)0);
-                Write(8, 13, (double)0);
+                Write(8, 23, 0.0);
+                Write(8, 13, 0.0);
             }
             Read(8, 24, ref value);
             if (value == testParam)
             {
-                Write(8, 24, (double)0);
-                Write(8, 14, (double)0);
+                Write(8, 24, 0.0);
+                Write(8, 14, 0.0);
             }
             Read(8, 25, ref value);
             if (value == testParam)
             {
-                Write(8, 25, (double)0);
-                Write(8, 15, (double)0);
+                Write(8, 25, 0.0);
+                Write(8, 15, 0.0);
             }
             Read(8, 26, ref value);
             if (value == testParam)
             {
-                Write(8, 26, (double)0);
-                Write(8, 16, (double)0);
+                Write(8, 26, 0.0);
+                Write(8, 16, 0.0);
             }
             Read(12, 7, ref value);
             if (value == testParam)
             {
-                Write(12, 7, (double)0);
+                Write(12, 7, 0.0);
             }
             Read(12, 11, ref value);
             if (value == testParam)
             {
-                Write(12, 11, (double)0);
+                Write(12, 11, 0.0);
             }
             Read(12, 27, ref value);
             if (value == testParam)
             {
-                Write(12, 27, (double)0);
+                Write(12, 27, 0.0);
             }
             Read(12, 31, ref value);
             if (value == testParam)
             {
-                Write(12, 31, (double)0);
+                Write(12, 31, 0.0);
             }
         }
 
