@@ -318,17 +318,17 @@ namespace FenveZa.AlneVia.MentorQuickSetup
                     {
                         Drive.GoOffline();
                     }
-                    bool preg;
+                    bool negativeClamp;
                     double maxspd, minspd;
                     ParameterInfo pjog;
 
-                    preg = ReadBool(1, 8); // Pr 1.08
+                    negativeClamp = ReadBool(1, 8); // Pr 1.08
                     maxspd = ReadDouble(1, 6); // Pr 1.06
                     minspd = ReadDouble(1, 7); // Pr 1.07
                     // When 1.08 is set, the limit is the larger of 1.06 and the magnitude of 1.07.
                     // Otherwise 1.06 alone is used. For example, 1.06 = 1500 and 1.07 = -1800 give
                     // 1800 when 1.08 is set, and 1500 when it is not.
-                    m_preset_setup_page.MAX_SPEED_REF = (preg)?Math.Max(maxspd, Math.Abs(minspd)):maxspd;
+                    m_preset_setup_page.MAX_SPEED_REF = (negativeClamp)?Math.Max(maxspd, Math.Abs(minspd)):maxspd;
 
                     m_preset_setup_page.JogValue = ReadDouble(1, 5); // Pr 1.05
                     pjog = new ParameterInfo(1, 5);
